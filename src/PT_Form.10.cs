@@ -4,7 +4,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using System.Net.Sockets;
-using DAM_pro.UartComm;
 using DAM_pro.Net_.TcpClient_;
 using DAM_pro.Tool;
 using System.Threading;

@@ -7,17 +7,11 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using DAM_pro.entity;
-using DAM_pro.Net_;
 using DAM_pro.Net_.TcpClient_;
-using DAM_pro.Net_.TcpServer_;
 using System.Runtime.InteropServices.ComTypes;
-using DAM_pro.Led;
 using System.Media;
 using System.Drawing.Text;
 using DAM_pro.Tool;
-using DAM_pro.Update;
-using DAM_pro.domain;
-using DAM_pro.chouse_online;
 
 namespace DAM_pro
 {

@@ -1,5 +1,3 @@
-using DAM_pro.entity.dto;
-using DAM_pro.Ex;
 using DAM_pro.Service;
 using System;
 using System.Diagnostics;

@@ -1,5 +1,3 @@
-using DAM_pro.Com.Modbus;
-using DAM_pro.Modbus.Com.Module;
 using System;
 using System.Linq;
 using System.Text;

@@ -229,6 +229,7 @@ namespace DAM_pro
                     }//end mode == 0
                     else if (1 == UtilParam.NET_MODE)
                     {
+                        byte[] rec_by;
                         //读取缓冲区中原来剩余的值
                         byte[] ssss = new byte[1024];
                         // Before sending, any bytes still waiting on the socket are read and
@@ -345,6 +346,7 @@ namespace DAM_pro
                     }//end mode == 1
                     else if (2 == UtilParam.NET_MODE)
                     {
+                        byte[] rec_by;
                         //读取缓冲区中原来剩余的值
                         byte[] ssss = new byte[1024];
                         // Any datagram already waiting is read with a 100 ms limit and discarded
@@ -660,6 +662,7 @@ namespace DAM_pro
                     }//end mode == 0
                     else if (1 == UtilParam.NET_MODE)
                     {
+                        byte[] rec_by;
                         //读取缓冲区中原来剩余的值
                         byte[] ssss = new byte[1024];
                         int len_cur = 0;
@@ -767,6 +770,7 @@ namespace DAM_pro
                     }//end mode == 1
                     else if (2 == UtilParam.NET_MODE)
                     {
+                        byte[] rec_by;
 
                         byte[] ssss = new byte[1024];
                         try

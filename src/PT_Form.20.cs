@@ -1,8 +1,4 @@
-using DAM_pro.BEncode;
-using DAM_pro.Entity;
-using DAM_pro.Entity.config;
 using DAM_pro.Service;
-using DAM_pro.Service.UART;
 using DAM_pro.Tool;
 using System;
 using System.Drawing;

@@ -8,17 +8,12 @@ using System.Timers;
 using System.IO.Ports;
 
 
-using UART.Protect;
-using UART.Parameter;
-using Modbus.Device;
 
 using System.Net.Sockets;
 using System.Data.OleDb;
-using UART;
 using Timer = System.Timers.Timer;
 
 
-using DAM_pro.input_module;
 
 
 

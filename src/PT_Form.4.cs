@@ -1,16 +1,5 @@
-using DAM_pro.EnumSet;
-using DAM_pro.File_App;
-using DAM_pro.Main_App;
-using DAM_pro.Model_DIO;
 using DAM_pro.entity;
 using DAM_pro.entity.DM;
-using DAM_pro.entity.NET;
-using DAM_pro.Net_;
-using DAM_pro.Protocol;
-using DAM_pro.Serial_Port;
-using DAM_pro.system;
-using DAM_pro.Sql;
-using DAM_pro.Test;
 using DAM_pro.Tool;
 using System;
 using System.Drawing;

@@ -7,13 +7,7 @@ using System.IO.Ports;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using DAM_pro.Util;
 using System.Windows.Forms.DataVisualization.Charting;
-using DAM_pro.Config;
-using DAM_pro.Bean;
-using HZ_UART.SERIAL;
-using XCOM;
-using DAM_pro.Attribute;
 using DAM_pro.Tool;
 using System.Net.Sockets;
 

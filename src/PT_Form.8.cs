@@ -1,6 +1,5 @@
 using DAM_pro.entity;
 using DAM_pro.entity.DM;
-using DAM_pro.entity.FloatView;
 using DAM_pro.Tool;
 using System;
 using System.IO.Ports;

@@ -9,7 +9,6 @@ namespace DAM_pro
   using System.Windows.Forms;
   using DAM_pro.Frm;
   using DAM_pro.Properties;
-  using My_Fun_Tool;
 
   public partial class PT_Form : Form
   {

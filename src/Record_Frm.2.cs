@@ -7,15 +7,8 @@ using System.Timers;
 using System.Windows.Forms.DataVisualization;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Net.NetworkInformation;
-using DAM_pro.Model;
 using DAM_pro.Properties;
-using DAM_pro.Util;
-using DAM_pro.Excel;
-using DAM_pro.UControls;
-using DAM_pro.Driver;
 using DAM_pro.Tool;
-using DAM_pro.Devices;
-using DAM_pro.Model.Conf;
 
 namespace DAM_pro
 {

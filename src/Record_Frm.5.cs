@@ -11,7 +11,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using DAM_pro.entity;
-using DAM_pro.form.Device1_F;
 using DAM_pro.Tool;
 
 namespace DAM_pro

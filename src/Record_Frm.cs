@@ -1,4 +1,3 @@
-using DAM_pro.comm;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,11 +7,8 @@ using System.Windows.Forms;
 using DAM_pro.entity;
 using DAM_pro.Tool;
 using System.IO;
-using DAM_pro.Entity;
 using System.Windows.Forms.DataVisualization.Charting;
 using Label = System.Windows.Forms.Label;
-using DAM_pro.DBUtil;
-using DAM_pro.api.ResponseApi;
 
 namespace DAM_pro
 {
@@ -166,8 +162,9 @@ namespace DAM_pro
         // 采集线程存储数值
         public List<Analog_Entoty> analog_Entoties_List = new List<Analog_Entoty>();
 
-        private int last_ms = 0;
-        private int ms_counter = 0;
+        private long last_ms = 0;
+        private long ms_counter = 0;
+        private int temp_index = 0;
         //文件保存间隔时间戳
         private long cur_save_timestap = 0;
         private long old_save_timestap = 0;
@@ -243,8 +240,8 @@ namespace DAM_pro
         private void InitControlTexts() {
             // SAVE_FILE_STATUS is shared state, not a field of this form, so the text reflects
             // saving started anywhere.
-            btn_save.Text = DAM_pro.comm.UtilParam.SAVE_FILE_STATUS ? LocalizationManager.GetString("Record_Frm_btn_stop_save_lang") : LocalizationManager.GetString("Record_Frm_btn_save_lang");
-            btn_save.ForeColor = DAM_pro.comm.UtilParam.SAVE_FILE_STATUS ? Color.FromArgb(70, 130, 180) : Color.Black;
+            btn_save.Text = UtilParam.SAVE_FILE_STATUS ? LocalizationManager.GetString("Record_Frm_btn_stop_save_lang") : LocalizationManager.GetString("Record_Frm_btn_save_lang");
+            btn_save.ForeColor = UtilParam.SAVE_FILE_STATUS ? Color.FromArgb(70, 130, 180) : Color.Black;
             btn_stop.Text = is_open_get_temp ? LocalizationManager.GetString("Record_Frm_btn_stop_lang") : LocalizationManager.GetString("Record_Frm_btn_start_lang");
             btn_save_set_canel.Text = LocalizationManager.GetString("Record_Frm_btn_cancel_lang");
             btn_save_set_confirm.Text = LocalizationManager.GetString("Record_Frm_btn_confirm_lang");

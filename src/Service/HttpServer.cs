@@ -1,4 +1,3 @@
-using DAM_pro.FileSys;
 using System.Collections.Concurrent;
 
 namespace DAM_pro.Service

@@ -1,4 +1,3 @@
-using DAM_pro.Model;
 
 namespace DAM_pro.entity
 {

@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace DAM_pro
+{
+    public class Abort_Frm : Form
+    {
+        
+
+        public Abort_Frm(PT_Form main)
+        {
+        }
+    }
+}
