@@ -1,0 +1,103 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DAM_pro;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DAM_pro.Tests
+{
+    /// <summary>
+    /// Runs the program's main window on one UI thread for the whole test run, as Program.Main
+    /// does, and reaches its private controls by name. The window is never closed in-process:
+    /// its FormClosing ends the process.
+    /// </summary>
+    public static class UiHost
+    {
+        private static PT_Form main;
+        private static readonly object gate = new object();
+
+        public static string BinDir => AppDomain.CurrentDomain.BaseDirectory;
+
+        public static PT_Form Main
+        {
+            get
+            {
+                lock (gate)
+                {
+                    if (main == null)
+                    {
+                        // Start from no saved settings, as on a first start.
+                        if (Directory.Exists(UtilParam.Local_Connection_Information_Folder))
+                            Directory.Delete(UtilParam.Local_Connection_Information_Folder, true);
+                        ManualResetEvent ready = new ManualResetEvent(false);
+                        Thread ui = new Thread(() =>
+                        {
+                            main = new PT_Form();
+                            main.Shown += (s, e) => ready.Set();
+                            Application.Run(main);
+                        });
+                        ui.SetApartmentState(ApartmentState.STA);
+                        ui.IsBackground = true;
+                        ui.Start();
+                        Assert.True(ready.WaitOne(60000), "main window did not show");
+                    }
+                    return main;
+                }
+            }
+        }
+
+        public static void Ui(Action action) => Main.Invoke(action);
+
+        public static T Ui<T>(Func<T> func) => (T)Main.Invoke(func);
+
+        /// <summary>A private field (a designer control, say) of the object.</summary>
+        public static T Get<T>(object obj, string name)
+        {
+            for (Type t = obj.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(obj);
+            }
+            throw new MissingFieldException(obj.GetType().Name, name);
+        }
+
+        public static T Control<T>(string name) => Get<T>(Main, name);
+
+        /// <summary>Calls a private method of the object, as its event wiring would.</summary>
+        public static object Call(object obj, string name, params object[] args)
+        {
+            MethodInfo m = obj.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            return m.Invoke(obj, args);
+        }
+
+        /// <summary>Clicks a control the way a user does: buttons and menu items by PerformClick, others through OnClick.</summary>
+        public static void Click(object control)
+        {
+            Ui(() =>
+            {
+                if (control is Button b) b.PerformClick();
+                else if (control is ToolStripItem t) t.PerformClick();
+                else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            });
+        }
+
+        public static bool WaitUntil(Func<bool> condition, int timeoutMs = 10000)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (sw.ElapsedMilliseconds < timeoutMs)
+            {
+                if (condition()) return true;
+                Thread.Sleep(50);
+            }
+            return condition();
+        }
+
+        /// <summary>Text of the main window's status line.</summary>
+        public static string Status => Ui(() => Control<Label>("lb_status").Text);
+    }
+}
