@@ -161,11 +161,10 @@ namespace DAM_pro
             {
 
                 string temp = "";
-                // Param_1 to Param_13 are written empty as placeholders; "Param_5" has no colon,
-                // so a key:value reader will not see it as Param_5.
+                // Param_1 to Param_13 are written empty as placeholders.
                 string mFile = "SAVE_FILE_URL:" + UtilParam.SAVE_FILE_URL + "\n" + "SAVE_FILE_MAX_COUNT:" +
                     UtilParam.SAVE_FILE_MAX_COUNT + "\n" + "Param_1:" + temp + "\n" + "Param_2:" + temp + "\n" + "Param_3:" + temp
-                    + "\n" + "Param_4:" + temp + "\n" + "Param_5" + temp + "\n" + "Param_6:" + temp + "\n" + "Param_7:" + temp
+                    + "\n" + "Param_4:" + temp + "\n" + "Param_5:" + temp + "\n" + "Param_6:" + temp + "\n" + "Param_7:" + temp
                     + "\n" + "Param_8:" + temp + "\n" + "Param_9:" + temp + "\n" + "Param_10:" + temp
                     + "\n" + "Param_11:" + temp + "\n" + "Param_12:" + temp + "\n" + "Param_13:";
 
@@ -226,10 +225,9 @@ namespace DAM_pro
                 }
 
 
-                // As in the general file, "Param_20" has no colon; Param_15 to Param_28 are always
-                // written empty.
+                // Param_15 to Param_28 are always written empty.
                 string mFile = "Param_14:" + value_x[0] + "\n"
-                    + "Param_15:" + value_x[1] + "\n" + "Param_16:" + value_x[2] + "\n" + "Param_17:" + value_x[3] + "\n" + "Param_18:" + value_x[4] + "\n" + "Param_19:" + value_x[5] + "\n" + "Param_20" + value_x[6]
+                    + "Param_15:" + value_x[1] + "\n" + "Param_16:" + value_x[2] + "\n" + "Param_17:" + value_x[3] + "\n" + "Param_18:" + value_x[4] + "\n" + "Param_19:" + value_x[5] + "\n" + "Param_20:" + value_x[6]
                     + "\n" + "Param_21:" + value_x[7] + "\n" + "Param_22:" + value_x[8] + "\n" + "Param_23:" + value_x[9] + "\n" + "Param_24:" + value_x[10] + "\n" + "Param_25:" + value_x[11]
                     + "\n" + "Param_26:" + value_x[12] + "\n" + "Param_27:" + value_x[13] + "\n" + "Param_28:" + value_x[14];
 

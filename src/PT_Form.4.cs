@@ -463,7 +463,6 @@ namespace DAM_pro
 
                 if (Read_File_to_QuanSet() == 1)
                 {
-                    if(UtilParam.quantitySets[0]!=null)
                     setTextAIQuantity();
                 }
                 p_net_con.Size = new System.Drawing.Size(873, 101);

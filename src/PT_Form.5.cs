@@ -194,6 +194,7 @@ namespace DAM_pro
 
                 set_cmb_getMethod();
                 UpdateTemperatureLabels();
+                setTextAIQuantity();
                 UpdateOutModeSelSetLabels();
                 UpdateOutModeSelItems();
                 UpdatePt100TLabels();

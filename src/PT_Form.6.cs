@@ -887,24 +887,21 @@ namespace DAM_pro
 
         /// <summary>
         /// Reads "key:value" lines from the quantity settings file, creating the folder and an
-        /// empty file when missing (EXIST_FILE becomes false). Returns 1 on success or nothing to
+        /// empty file when missing. Returns 1 on success or nothing to
         /// load, -1 on malformed content.
         /// </summary>
         public int Read_File_to_QuanSet()
         {
             try {
                 string qs_url = UtilParam.Local_Connection_Information_Folder + "\\" + UtilParam.Local_Connection_Information_Folder_QuantitySet_URL;
-                UtilParam.EXIST_FILE = true;
                 if (!System.IO.Directory.Exists(UtilParam.Local_Connection_Information_Folder))
                 {
                     System.IO.Directory.CreateDirectory(UtilParam.Local_Connection_Information_Folder);
-                    UtilParam.EXIST_FILE = false;
                 }
 
                 if (!System.IO.File.Exists(qs_url))
                 {
                     //文件不存在创建并为空
-                    UtilParam.EXIST_FILE = false;
                     FileStream fs = new FileStream(qs_url, FileMode.Create, FileAccess.Write);
                     StreamWriter stream_writer = new StreamWriter(fs);
                     fs.Flush();

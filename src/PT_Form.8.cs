@@ -2256,7 +2256,7 @@ namespace DAM_pro
                                     }
                                 }));
                             }
-                            else if (model_temp.IndexOf("20mA") != -1)  // 特殊处理
+                            else if (model_temp.IndexOf("20mA") != -1 && model_temp.IndexOf("±20mA") == -1)  // 特殊处理
                             {
                                 this.Invoke(new EventHandler((System.Object b, EventArgs c) =>
                                 {
@@ -2550,8 +2550,8 @@ namespace DAM_pro
                                 else if (UtilParam.OLD_RANGE_OUT_DEV.Equals("±10mA") && UtilParam.isDMDev)
                                 {
                                     UtilParam.RANGE = 10.0;
-                                    UtilParam.RANGEOUT = 5;
-                                    UtilParam.RANGEOUT_MIN = -5;
+                                    UtilParam.RANGEOUT = 10;
+                                    UtilParam.RANGEOUT_MIN = -10;
                                 }
                                 else if (UtilParam.OLD_RANGE_OUT_DEV.Equals("±20mA") && UtilParam.isDMDev)
                                 {

@@ -674,22 +674,20 @@ namespace DAM_pro
                         chart_show.ChartAreas[0].AxisY.MajorGrid.Interval = 10;
                         chart_show.ChartAreas[0].AxisY.MajorTickMark.Interval = 10;
                         chart_show.ChartAreas[0].AxisY.CustomLabels.Add(0, 0.2, "0");
-                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(4.8, 5.2, "10");
-                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(9.8, 10.2, "20");
-                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(14.8, 15.2, "30");
-                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(19.8, 20.2, "40");
-                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(24.8, 25.2, "50");
-                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(29.8, 30.2, "60");
+                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(9.8, 10.2, "10");
+                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(19.8, 20.2, "20");
+                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(29.8, 30.2, "30");
+                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(39.8, 40.2, "40");
+                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(49.8, 50.2, "50");
+                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(59.8, 60.2, "60");
 
-                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(-4.8, -5.2, "-10");
-                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(-9.8, -10.2, "-20");
-                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(-14.8, -15.2, "-30");
-                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(-19.8, -20.2, "-40");
-                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(-24.8, -25.2, "-50");
-                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(-29.8, -30.00, "-60");
-                        // rate_y here stays at 30 while the axis reaches 60.4. The alarm clamp
-                        // below uses this value.
-                        rate_y = 30;
+                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(-9.8, -10.2, "-10");
+                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(-19.8, -20.2, "-20");
+                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(-29.8, -30.2, "-30");
+                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(-39.8, -40.2, "-40");
+                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(-49.8, -50.2, "-50");
+                        chart_show.ChartAreas[0].AxisY.CustomLabels.Add(-59.8, -60.00, "-60");
+                        rate_y = 60;
                     }// 如果是±20V 和±20mA下的
                     else if (_range_unit_str.Equals("±20V") || _range_unit_str.Equals("±20mA"))
                     {

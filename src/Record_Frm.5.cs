@@ -747,7 +747,7 @@ namespace DAM_pro
             try
             {
                 UtilParam.GET_CYCLE = Convert.ToInt32(this.txt_timer_time.Text);
-                UtilParam.max_errout_val = Convert.ToInt32(this.txt_max_errout_val.Text);
+                UtilParam.max_errout_val = (int)Convert.ToDouble(this.txt_max_errout_val.Text);
                 UtilParam.min_errout_val = Convert.ToInt32(this.txt_min_errout_val.Text);
                 UtilParam.X_SHOW_VAL = UtilParam.MAX_GET_VAL;
                 //记录折线图的颜色
@@ -970,8 +970,7 @@ namespace DAM_pro
             if (dlg != Color.Black)
             {
                 this.chart_show.Series[7].Color = dlg;
-                // Channel 7 updates p_chl_show_panel, not a p_chl7 panel.
-                this.p_chl_show_panel.BackColor = dlg;
+                this.p_chl7_temp_val.BackColor = dlg;
                 UtilParam.COLORSERIES[7] = dlg;
             }
         }

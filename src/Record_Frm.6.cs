@@ -797,14 +797,14 @@ namespace DAM_pro
                     }
                     try
                     {
-                        UtilParam.SAVE_FILE_MAX_COUNT = Convert.ToInt32(this.txt_save_set_record_qty.Text);
-                        // Counts above 1000000 are refused; the parsed value is already stored
-                        // before this check.
-                        if (UtilParam.SAVE_FILE_MAX_COUNT > 1000000)
+                        int record_qty = Convert.ToInt32(this.txt_save_set_record_qty.Text);
+                        // Counts above 1000000 are refused and not stored.
+                        if (record_qty > 1000000)
                         {
                             MessageBox.Show(this, LocalizationManager.GetString("Record_Frm_msg_count_overflow_lang"), LocalizationManager.GetString("Record_Frm_msg_tip_lang"));
                             return;
                         }
+                        UtilParam.SAVE_FILE_MAX_COUNT = record_qty;
                     }
                     catch (Exception)
                     {

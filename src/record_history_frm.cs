@@ -167,18 +167,15 @@ namespace DAM_pro
             }
 
             // The page-size settings file lives in the local connection-information folder. If it
-            // is missing, it is created empty here, and EXIST_FILE records that.
+            // is missing, it is created empty here.
             string dir_url = UtilParam.Local_Connection_Information_Folder + "\\" + UtilParam.Local_Connection_Information_Folder_Record_URL;
 
-            UtilParam.EXIST_FILE = true;
             if (!Directory.Exists(UtilParam.Local_Connection_Information_Folder))
             {
                 Directory.CreateDirectory(UtilParam.Local_Connection_Information_Folder);
-                UtilParam.EXIST_FILE = false;
             }
             if (!File.Exists(dir_url))
             {
-                UtilParam.EXIST_FILE = false;
                 FileStream fs1 = new FileStream(dir_url, FileMode.Create, FileAccess.Write);
                 StreamWriter sw1 = new StreamWriter(fs1);
                 fs1.Flush();
@@ -1191,13 +1188,13 @@ namespace DAM_pro
                 // A non-numeric or empty entry throws and is swallowed, leaving the current view
                 // as is.
                 int val = Convert.ToInt32(txt_pagesize.Text);
-                page_cur = 0;
-                page_size = val;
                 if (val > 10000)
                 {
                     MessageBox.Show(LocalizationManager.GetString("Record_History_Frm_msg_pagesize_overflow_lang"));
                     return;
                 }
+                page_cur = 0;
+                page_size = val;
                 total_page = (int)Math.Ceiling((double)Record_Show_Frm.temperature_Infos.Count / (double)page_size);
                 this.BeginInvoke(new EventHandler((a, ex) =>
                 {
@@ -1242,7 +1239,7 @@ namespace DAM_pro
         }
     
         /// <summary>
-        /// The decrement comes first. At the first page, page_cur is left at -1 and the first-page
+        /// The decrement comes first, then is rolled back at the first page, where the first-page
         /// message is shown.
         /// </summary>
         private void btn_page_prev_Click(object sender, EventArgs e)
@@ -1250,11 +1247,13 @@ namespace DAM_pro
             page_cur--;
             if (page_cur < 0)
             {
+                page_cur++;
                 show_status_m(LocalizationManager.GetString("Record_History_Frm_msg_first_page_lang"), Color.Gray);
                 return;
             }
             if (work_status == 1)
             {
+                page_cur++;
                 show_status_m(LocalizationManager.GetString("Record_History_Frm_msg_generating_chart_lang"), Color.Gray); return;
             }
             change_page_();
@@ -1275,6 +1274,7 @@ namespace DAM_pro
             // early anyway.
             if (work_status == 1)
             {
+                page_cur--;
                 show_status_m(LocalizationManager.GetString("Record_History_Frm_msg_generating_chart_lang"), Color.Gray); return;
             }
             change_page_();

@@ -661,7 +661,8 @@ namespace DAM_pro.Frm
                     lb_status.Text = DAM_pro.Tool.LocalizationManager.GetString("CustomLabel_Set_Frm_lb_chl_prefix_lang") + (chl_ref + 1) + " " + DAM_pro.Tool.LocalizationManager.GetString("CustomLabel_Set_Frm_msg_set_chl_done_lang");
                     lb_status.ForeColor = Color.Blue;
                 }
-                
+                pt_form.set_input_show_quantitySets_unit();
+                pt_form.set_input_show_quantitySets_name();
                 write_QuanSet_to_File(); //write quantitySets value into file
             }
             catch (Exception ex)
