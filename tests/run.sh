@@ -1,4 +1,6 @@
 #!/bin/bash
 # Builds the program, the stand-ins and the tests, then runs the tests under Xvfb.
+# The LD_PRELOAD library lets Mono's SerialPort open the socat ptys of the serial tests.
 cd "$(dirname "$0")/.."
-xvfb-run -a -s "-screen 0 1400x900x24" dotnet test tests/DAM_pro.Tests
+gcc -shared -fPIC -o stubs/ptyfix/ptyfix.so stubs/ptyfix/ptyfix.c -ldl || exit 1
+LD_PRELOAD="$PWD/stubs/ptyfix/ptyfix.so" xvfb-run -a -s "-screen 0 1400x900x24" dotnet test tests/DAM_pro.Tests
