@@ -5,7 +5,7 @@ namespace DAM_pro
     /// </summary>
     public class ComConSet
     {
-        public bool DtrEnable;
+        public bool DtrEnable = true;
         public bool RtsEnable;
         public int Handshake;
     }

@@ -31,9 +31,9 @@ namespace DAM_pro.Tests
                 {
                     if (main == null)
                     {
-                        // Start from no saved settings, as on a first start.
-                        if (Directory.Exists(UtilParam.Local_Connection_Information_Folder))
-                            Directory.Delete(UtilParam.Local_Connection_Information_Folder, true);
+                        // Start from no saved settings, as on a first start. Under Mono the files are
+                        // named "Local_Connection_Information\<file>" beside the folder.
+                        foreach (string f in Directory.GetFiles(BinDir, "Local_Connection_Information*")) File.Delete(f);
                         ManualResetEvent ready = new ManualResetEvent(false);
                         Thread ui = new Thread(() =>
                         {
@@ -45,10 +45,22 @@ namespace DAM_pro.Tests
                         ui.IsBackground = true;
                         ui.Start();
                         Assert.True(ready.WaitOne(60000), "main window did not show");
+                        AppDomain.CurrentDomain.DomainUnload += (s, e) => Shutdown(ui);
                     }
                     return main;
                 }
             }
+        }
+
+        /// <summary>
+        /// Ends the UI thread's message loop before the test run unloads, without the window's
+        /// FormClosing (which ends the process), so no paint is cut off halfway.
+        /// </summary>
+        private static void Shutdown(Thread ui)
+        {
+            main.FormClosing -= (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), main, "Form1_FormClosing");
+            main.BeginInvoke(new Action(Application.ExitThread));
+            ui.Join(10000);
         }
 
         public static void Ui(Action action) => Main.Invoke(action);

@@ -1,0 +1,134 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DAM_pro.Frm;
+using DAM_pro.Tool;
+using Xunit;
+
+namespace DAM_pro.Tests
+{
+    /// <summary>Jobs of the started window that need no device: J3, J21, J23, J26, J28.</summary>
+    public class StartupTests
+    {
+        [Fact]
+        public void Language_menu_switches_the_window_to_English_and_back()
+        {
+            UiHost.Click(UiHost.Control<ToolStripMenuItem>("tsm_lang_en_lang"));
+            Assert.StartsWith("Example-DAM Software", UiHost.Ui(() => UiHost.Main.Text));
+            Assert.Equal("en", UtilParam.LANGTYPE);
+            UiHost.Click(UiHost.Control<ToolStripMenuItem>("tsm_lang_sim_cn_lang"));
+            Assert.StartsWith(new LangChinese().windowTitle_lang, UiHost.Ui(() => UiHost.Main.Text));
+            Assert.Equal("cn", UtilParam.LANGTYPE);
+        }
+
+        [Fact]
+        public void Serial_line_options_dialog_sets_RTS_DTR_and_flow_control()
+        {
+            UiHost.Click(UiHost.Control<ToolStripMenuItem>("tsm_comConSetFrm_lang"));
+            ComConSetFrm dialog = UiHost.Ui(() => Application.OpenForms.OfType<ComConSetFrm>().Single(f => f.Visible));
+            // The dialog starts from the current settings: RTS off, DTR on, no flow control.
+            UiHost.Click(UiHost.Get<CheckBox>(dialog, "cb_Rts_enable"));
+            UiHost.Click(UiHost.Get<CheckBox>(dialog, "cb_Dtr_enable"));
+            UiHost.Click(UiHost.Get<RadioButton>(dialog, "rb_rts"));
+            UiHost.Click(UiHost.Get<Button>(dialog, "btn_confirm_lang"));
+            Assert.True(UtilParam.comConSet.RtsEnable);
+            Assert.False(UtilParam.comConSet.DtrEnable);
+            Assert.Equal(2, UtilParam.comConSet.Handshake);
+            Assert.False(UiHost.Ui(() => dialog.Visible));
+        }
+
+        [Fact]
+        public void Website_and_manual_menu_items_hand_their_address_to_the_system()
+        {
+            // Mono 6.8 here hands no URL to a browser: Process.Start throws, and each item
+            // then shows the program's own message instead of failing.
+            string failed = LocalizationManager.GetString("form1_打开失败_4a9bb1_lang");
+            foreach (string item in new[] { "tsm_url_website_lang", "tsm_use_manaul_lang" })
+            {
+                UiHost.Ui(() => UiHost.Control<Label>("lb_status").Text = "");
+                UiHost.Click(UiHost.Control<ToolStripMenuItem>(item));
+                Assert.True(UiHost.WaitUntil(() => UiHost.Status == failed), item + ": " + UiHost.Status);
+            }
+        }
+
+        [Fact]
+        public void More_than_twenty_clicks_on_the_address_label_show_the_test_mode_toggle()
+        {
+            Label label = UiHost.Control<Label>("lb_addr_set_lang");
+            Button toggle = UiHost.Control<Button>("button2");
+            bool before = UtilParam.IS_TEST;
+            for (int i = 0; i < 22; i++) UiHost.Click(label);
+            Assert.True(UiHost.Ui(() => toggle.Visible));
+            UiHost.Click(toggle);
+            Assert.NotEqual(before, UtilParam.IS_TEST);
+            UiHost.Click(toggle);
+            Assert.Equal(before, UtilParam.IS_TEST);
+        }
+
+        [Theory]
+        [InlineData("0")]
+        [InlineData("300")]
+        public void Connect_refuses_a_device_address_out_of_range(string address)
+        {
+            UiHost.Ui(() =>
+            {
+                UiHost.Control<RadioButton>("rb_commu_type_uart_lang").Checked = true;
+                UiHost.Control<TextBox>("txt_slave").Text = address;
+            });
+            UiHost.Click(UiHost.Control<Button>("btn_con"));
+            Assert.True(UiHost.WaitUntil(() => UiHost.Status == LocalizationManager.GetString("form1_设备地址超出范围_cf40a4_lang")), UiHost.Status);
+            Assert.Equal(0, UtilParam.CONSTATUS);
+            UiHost.Ui(() => UiHost.Control<TextBox>("txt_slave").Text = "1");
+        }
+
+        [Fact]
+        public void Settings_saved_on_exit_come_back_at_the_next_start()
+        {
+            using (ChildProgram child = new ChildProgram())
+            {
+                // A first start writes every settings file on exit.
+                child.Start();
+                Assert.True(child.Close());
+                string general = child.Settings(UtilParam.Local_Connection_Information_Folder_URL);
+                string net = child.Settings(UtilParam.Local_Connection_Information_Folder_Net_URL);
+                string param = child.Settings(UtilParam.Local_Connection_Information_Folder_Param_URL);
+                string ob = child.Settings(UtilParam.Local_Connection_Information_OB_Folder_URL);
+
+                // The user's choices, as a session would have left them.
+                Set(general, "cm_serialport", "/dev/ttyUSB7");
+                Set(general, "com_baudrate_show", "19200");
+                Set(general, "txt_slave", "9");
+                Set(net, "com_net_remote_addr", "127.0.0.1:5020");
+                Set(param, "SAVE_FILE_URL", "/tmp/dam-records");
+                Set(param, "SAVE_FILE_MAX_COUNT", "4321");
+                SaveSet saveSet = (SaveSet)Util.BytesToObject(Hex(File.ReadAllText(ob).Trim()));
+                saveSet.resv_3 = "True,False,2";
+                saveSet.resv_6 = "en";
+                byte[] bytes = Util.ObjectToBytes(saveSet);
+                File.WriteAllText(ob, Util.ByteToHexStr(bytes, bytes.Length));
+
+                // The next start shows them, and its own exit writes them back unchanged.
+                Assert.StartsWith("Example-DAM Software", child.Start());
+                Assert.True(child.Close());
+                Assert.Equal("/dev/ttyUSB7", Get(general, "cm_serialport"));
+                Assert.Equal("19200", Get(general, "com_baudrate_show"));
+                Assert.Equal("9", Get(general, "txt_slave"));
+                Assert.Equal("127.0.0.1:5020", Get(net, "com_net_remote_addr"));
+                Assert.Equal("/tmp/dam-records", Get(param, "SAVE_FILE_URL"));
+                Assert.Equal("4321", Get(param, "SAVE_FILE_MAX_COUNT"));
+                saveSet = (SaveSet)Util.BytesToObject(Hex(File.ReadAllText(ob).Trim()));
+                Assert.Equal("True,False,2", saveSet.resv_3);
+                Assert.Equal("en", saveSet.resv_6);
+            }
+        }
+
+        private static byte[] Hex(string hex) => Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
+
+        private static string Get(string file, string key) =>
+            File.ReadAllLines(file).Single(l => l.StartsWith(key + ":")).Substring(key.Length + 1);
+
+        private static void Set(string file, string key, string value) =>
+            File.WriteAllLines(file, File.ReadAllLines(file).Select(l => l.StartsWith(key + ":") ? key + ":" + value : l));
+    }
+}
