@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DAM_pro.Tests
+{
+    public class DialogsBTests
+    {
+        /// <summary>Clicks a main-window control that opens a modal dialog, and returns the dialog.</summary>
+        private static T OpenDialog<T>(Control control) where T : Form
+        {
+            UiHost.Main.BeginInvoke((Action)(() =>
+            {
+                if (control is Button b) b.PerformClick();
+                else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            }));
+            T form = null;
+            Assert.True(UiHost.WaitUntil(() => (form = UiHost.Ui(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible))) != null), typeof(T).Name + " did not open");
+            return form;
+        }
+
+        private static bool IsOpen<T>() where T : Form => UiHost.Ui(() => Application.OpenForms.OfType<T>().Any());
+
+        /// <summary>Reads holding registers from the stand-in over UDP (Modbus TCP framing, slave 1).</summary>
+        private static ushort[] ReadHolding(int port, int start, int count)
+        {
+            using (UdpClient udp = new UdpClient())
+            {
+                udp.Client.ReceiveTimeout = 2000;
+                byte[] req = { 0, 1, 0, 0, 0, 6, 1, 3, (byte)(start >> 8), (byte)start, 0, (byte)count };
+                udp.Send(req, req.Length, "127.0.0.1", port);
+                IPEndPoint from = null;
+                byte[] r = udp.Receive(ref from);
+                return Enumerable.Range(0, count).Select(i => (ushort)((r[9 + 2 * i] << 8) | r[10 + 2 * i])).ToArray();
+            }
+        }
+
+        [Fact]
+        public void J17_waveform_dialog_writes_type_period_and_amplitude_of_the_channel()
+        {
+            int tcp = DeviceHost.FreePort(), udp = DeviceHost.FreePort();
+            using (DeviceHost.Start("--tcp-server", tcp.ToString(), "--udp", udp.ToString(), "--model", "DAM-5883D-10V"))
+            {
+                UtilParam.OUT_CHL_QTY = 0; // set again by the device info read
+                DeviceHost.ConnectNet(0, 0, tcp);
+                Assert.True(UiHost.WaitUntil(() => UtilParam.OUT_CHL_QTY == 8, 15000), "device info not read");
+                PT_Form main = UiHost.Main;
+                ComboBox mode = UiHost.Get<ComboBox[]>(main, "cmb_out_mode_sel_arr")[2];
+                TextBox box = UiHost.Get<TextBox[]>(main, "txt_angly_out_arr")[2];
+                UiHost.Ui(() =>
+                {
+                    mode.SelectedIndex = 1; // 波形
+                    UiHost.Call(main, "cmb_out_mode_sel_all_SelectionChangeCommitted", mode, EventArgs.Empty);
+                });
+
+                Out_Val_Set_Frm dlg = OpenDialog<Out_Val_Set_Frm>(box);
+                UiHost.Ui(() =>
+                {
+                    UiHost.Get<ComboBox>(dlg, "cmb_mode").SelectedIndex = 3; // 方波
+                    UiHost.Get<TextBox>(dlg, "txt_loop").Text = "200";
+                    UiHost.Get<TextBox>(dlg, "txt_amp").Text = "2.5";
+                    UiHost.Get<Button>(dlg, "Out_Val_Set_Frm_btn_confirm_lang").PerformClick();
+                });
+
+                Assert.True(UiHost.WaitUntil(() => !IsOpen<Out_Val_Set_Frm>()), "dialog did not close");
+                Assert.Equal(new ushort[] { 3, 200, 2500 }, ReadHolding(udp, 0x200 + 3 * 2, 3));
+                Assert.EndsWith(",200ms,2.5V", UiHost.Ui(() => box.Text));
+            }
+        }
+
+        [Fact]
+        public void J6_calculator_copy_is_what_the_paste_button_puts_in_the_custom_baud_box()
+        {
+            // A PT100 model whose last character (interface) is 2 is a CAN device.
+            UtilParam.DEV_TYPE = 0; // set again by the device info read
+            using (DeviceHost.StartTcp(0, "--model", "PT100-082"))
+            {
+                Button cal = UiHost.Control<Button>("btn_cal_lang");
+                Assert.True(UiHost.WaitUntil(() => UtilParam.DEV_TYPE == 2 && UiHost.Ui(() => cal.Enabled), 15000), "no CAN device");
+
+                CalForm dlg = OpenDialog<CalForm>(cal);
+                UiHost.Ui(() =>
+                {
+                    UiHost.Get<ComboBox>(dlg, "cmb_type").SelectedIndex = 1; // CANFD
+                    UiHost.Get<TextBox>(dlg, "txt_arb_baud").Text = "1000";
+                    UiHost.Get<TextBox>(dlg, "txt_data_baud").Text = "2000";
+                    UiHost.Get<Button>(dlg, "CalForm_btn_cal_lang").PerformClick();
+                    UiHost.Get<Button>(dlg, "CalForm_btn_confirm_lang").PerformClick();
+                });
+                Assert.True(UiHost.WaitUntil(() => !IsOpen<CalForm>()), "dialog did not close");
+
+                UiHost.Click(UiHost.Control<Button>("btn_can_paste_lang"));
+                // 60 MHz: BRP 1; 1000 kbps = 60 Tq, 75 % -> TSEG1 44, TSEG2 15; 2000 kbps = 30 Tq -> 22, 7.
+                Assert.Equal("1000kbps(75%),2000kbps(77%),(60,01802C0F,01801607)", UiHost.Ui(() => UiHost.Control<TextBox>("txt_baud_custom_val").Text));
+            }
+        }
+    }
+}
