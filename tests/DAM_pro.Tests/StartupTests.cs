@@ -14,12 +14,24 @@ namespace DAM_pro.Tests
         [Fact]
         public void Language_menu_switches_the_window_to_English_and_back()
         {
-            UiHost.Click(UiHost.Control<ToolStripMenuItem>("tsm_lang_en_lang"));
-            Assert.StartsWith("Example-DAM Software", UiHost.Ui(() => UiHost.Main.Text));
-            Assert.Equal("en", UtilParam.LANGTYPE);
-            UiHost.Click(UiHost.Control<ToolStripMenuItem>("tsm_lang_sim_cn_lang"));
-            Assert.StartsWith(new LangChinese().windowTitle_lang, UiHost.Ui(() => UiHost.Main.Text));
-            Assert.Equal("cn", UtilParam.LANGTYPE);
+            // A custom name on channel 2 alone (J10) outlives the switch.
+            UtilParam.quantitySets[1] = new entity.QuantitySet { name = "Flow", unit = "L/s", k = 1, b = 0, is_all_str = "False" };
+            try
+            {
+                UiHost.Click(UiHost.Control<ToolStripMenuItem>("tsm_lang_en_lang"));
+                Assert.StartsWith("Example-DAM Software", UiHost.Ui(() => UiHost.Main.Text));
+                Assert.Equal("en", UtilParam.LANGTYPE);
+                Assert.Equal("Flow", UiHost.Ui(() => UiHost.Control<Label>("lb_p2_temperature").Text));
+                UiHost.Click(UiHost.Control<ToolStripMenuItem>("tsm_lang_sim_cn_lang"));
+                Assert.StartsWith(new LangChinese().windowTitle_lang, UiHost.Ui(() => UiHost.Main.Text));
+                Assert.Equal("cn", UtilParam.LANGTYPE);
+                Assert.Equal("Flow", UiHost.Ui(() => UiHost.Control<Label>("lb_p2_temperature").Text));
+            }
+            finally
+            {
+                UtilParam.quantitySets[1] = null;
+                UiHost.Click(UiHost.Control<ToolStripMenuItem>("tsm_lang_sim_cn_lang"));
+            }
         }
 
         [Fact]
@@ -94,6 +106,9 @@ namespace DAM_pro.Tests
                 string net = child.Settings(UtilParam.Local_Connection_Information_Folder_Net_URL);
                 string param = child.Settings(UtilParam.Local_Connection_Information_Folder_Param_URL);
                 string ob = child.Settings(UtilParam.Local_Connection_Information_OB_Folder_URL);
+                // Every line is key:value, as the reader splits it (Param_5 and Param_20 too).
+                Assert.All(File.ReadAllLines(param).Concat(File.ReadAllLines(child.Settings(UtilParam.Local_Connection_Information_Folder_Param_Extend_URL))),
+                    line => Assert.Contains(":", line));
 
                 // The user's choices, as a session would have left them.
                 Set(general, "cm_serialport", "/dev/ttyUSB7");
