@@ -14,7 +14,7 @@ namespace DAM_pro
     internal static class UtilParam
     {
         //************************* 版本 / 程序状态 *************************
-        public static string VER = " V1.0.0";
+        public static string VER = "V1.0.0";
         public static bool IS_APP_RUN = true;
         public static bool IS_TEST = false;
         public static int THEME_T = 0;
