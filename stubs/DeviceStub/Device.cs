@@ -24,6 +24,8 @@ namespace DeviceStub
         public byte Slave;                 // address the stub answers to now
         public bool Verbose;
         public int RebootMs = 300;
+        public int BootMs;                 // --boot-ms: after a reset the serial line's boot loader waits this long (Xmodem.cs)
+        public bool BootPending;
         public DateTime SilentUntil = DateTime.MinValue;
         public event Action FramingChanged; // raised after a reply when the serial settings changed
 
@@ -273,6 +275,7 @@ namespace DeviceStub
                     Hold[ResetReg] = 0;
                     SilentUntil = DateTime.UtcNow.AddMilliseconds(RebootMs);
                     if (Hold[BoardInfo] >= 1 && Hold[BoardInfo] <= 255) Slave = (byte)Hold[BoardInfo];
+                    BootPending = BootMs > 0;
                     Log($"reboot ({RebootMs} ms silent)");
                     FramingChanged?.Invoke();
                 };

@@ -19,6 +19,8 @@
 //                      RTD/thermocouple: 20.0, 21.5, ...)
 //     --cpuid HEX24    CPU id exactly as the program shows it (24 hex digits); alias --serialno
 //     --reboot-ms N    silence after a write of 1 to the reset register 289 (default 300)
+//     --boot-ms N      after that reset, a boot loader takes an XMODEM-CRC upgrade on the serial
+//                      line for N ms (115200 8N1, Xmodem.cs); default 0: no boot loader
 //     --verbose        print every request and reply
 //     --help           print this text
 using System;
@@ -57,13 +59,15 @@ Usage: mono DeviceStub.exe TRANSPORT... [OPTIONS]
                      RTD/thermocouple: 20.0, 21.5, ...)
     --cpuid HEX24    CPU id exactly as the program shows it (24 hex digits); alias --serialno
     --reboot-ms N    silence after a write of 1 to the reset register 289 (default 300)
+    --boot-ms N      after that reset, a boot loader takes an XMODEM-CRC upgrade on the serial
+                     line for N ms (115200 8N1, Xmodem.cs); default 0: no boot loader
     --verbose        print every request and reply
     --help           print this text";
 
         static int Main(string[] args)
         {
             string model = "DAM-5883D-10V", cpuid = null; byte slave = 1; double[] values = new double[0];
-            bool verbose = false; int rebootMs = 300;
+            bool verbose = false; int rebootMs = 300, bootMs = 0;
             var transports = new List<KeyValuePair<string, string>>();
             try
             {
@@ -85,12 +89,13 @@ Usage: mono DeviceStub.exe TRANSPORT... [OPTIONS]
                                 .Select(s => double.Parse(s.Trim(), CultureInfo.InvariantCulture)).ToArray(); break;
                         case "--cpuid": case "--serialno": cpuid = Next(); break;
                         case "--reboot-ms": rebootMs = int.Parse(Next()); break;
+                        case "--boot-ms": bootMs = int.Parse(Next()); break;
                         case "--verbose": case "-v": verbose = true; break;
                         default: throw new ArgumentException("unknown option " + a);
                     }
                 }
                 if (transports.Count == 0) throw new ArgumentException("no transport given");
-                var dev = new Device(model, slave, cpuid) { Verbose = verbose, RebootMs = rebootMs };
+                var dev = new Device(model, slave, cpuid) { Verbose = verbose, RebootMs = rebootMs, BootMs = bootMs };
                 dev.SetValues(values);
                 Console.WriteLine("DeviceStub: " + dev.Describe());
                 var threads = new List<Thread>();
@@ -183,6 +188,7 @@ Usage: mono DeviceStub.exe TRANSPORT... [OPTIONS]
                     try { Configure(sp, dev); dev.Log($"serial now {sp.BaudRate} {Framing(sp)}"); }
                     catch (Exception e) { Console.Error.WriteLine("DeviceStub: serial settings not applied: " + e.Message); }
                 }
+                if (dev.BootPending) { dev.BootPending = false; Xmodem.BootLoader(sp, dev); Configure(sp, dev); sp.DiscardInBuffer(); len = 0; }
             }
         }
 
