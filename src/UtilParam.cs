@@ -154,7 +154,7 @@ namespace DAM_pro
         public static int IS_STOP_CALI = 0;
         public static bool IS_SHOW_GET_T = false;
         public static int IS_OPEN_CHART = 0;
-        public static int SHOW_RECORD_COLLECTION = 1;
+        public static int SHOW_RECORD_COLLECTION = 0;
         public static int TIMER_TIME = 10;
         public static int TIMER_TIME_SAVE_VAL = 1;
         public static int SUPERMODEL_VAL = 20;
