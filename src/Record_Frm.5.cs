@@ -140,10 +140,12 @@ namespace DAM_pro
                         //如果需要对比，将rx_chl_status_count_array设置为0.
                         UtilParam.rx_chl_status_count_array[0] = 0;
                         UtilParam.rx_chl_status_count_array[1] = 0;
-                        Analog_Entoty analog_Entoty = new Analog_Entoty();
                         //预防数据错乱时，一个数据框内有多个数据。
                         while (true)
                         {
+                            analogs = UtilParam.ANALOG_RETURN_VALUES;
+                            if (analogs.Length == 0) break;
+                            Analog_Entoty analog_Entoty = new Analog_Entoty();
                             int max_len = 64;
 
                             //串口检查
@@ -189,9 +191,8 @@ namespace DAM_pro
                             // return an empty array when max_len is larger than the buffer, so
                             // there is no exception here.
                             UtilParam.ANALOG_RETURN_VALUES = UtilParam.ANALOG_RETURN_VALUES.Skip(max_len).ToArray();
-                            // This checks the local snapshot taken before the loop, not the
-                            // trimmed shared buffer. The inner loop therefore only ends here if
-                            // that snapshot was empty.
+                            // analogs is re-read from the shared buffer at the top of each pass,
+                            // and the loop ends there once the buffer is used up.
                             if (analogs.Length == 0)
                             {
                                 break;

@@ -12,6 +12,8 @@ namespace DAM_pro
     public static class M00
     {
         private static readonly object fileLock = new object();
+        // 本路径自己的行号：ACTUAL_SAVE_ID 属于同时运行的实时保存（writeCsvRTimeData）。
+        private static int save_id = 1;
 
         public static void CurrentFileSaveCSV(string url, string fileName, string model, int isNameUnitSame, int chlQty, string[] chlStrArr, string[] nameArr, string[] unitArr,
             bool[] in_is_ture_arr, double[] in_y_zero_arr, double[] in_y_full_arr, double[] in_i_zero_arr, double[] in_i_full_arr, double[] in_rate_arr,
@@ -48,9 +50,9 @@ namespace DAM_pro
                         }
                         sw.WriteLine("型号:" + model + ",  通道数:" + chlQty + ",标题说明: 通道号(工程量名: 单位)");
                         sw.WriteLine(title);
-                        UtilParam.ACTUAL_SAVE_ID = 1;
+                        save_id = 1;
                     }
-                    string row = UtilParam.ACTUAL_SAVE_ID++ + ",=(\"" + time.ToString("yyyy/MM/dd HH:mm:ss.fff") + "\")";
+                    string row = save_id++ + ",=(\"" + time.ToString("yyyy/MM/dd HH:mm:ss.fff") + "\")";
                     for (int i = 0; i < chlQty && i < vals.Length; i++)
                     {
                         row += "," + vals[i];

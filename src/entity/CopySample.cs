@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace DAM_pro
@@ -17,37 +18,27 @@ namespace DAM_pro
     }
 
     /// <summary>
-    /// 带时间戳的样本队列：采集线程放入，保存线程按时间戳取出上次之后的样本。
+    /// 保存线程的取样入口：采集线程把样本放入 UtilParam.analog_Queue（RingBuffer_Analog），
+    /// take 把其中新放入的样本移到 res.Queue 并返回同一个 CopySample，调用方没有取完的样本留到下一次。
     /// </summary>
-    public class DataQueueCenter<T>
+    public class DataQueueCenter<T> where T : class
     {
-        private readonly List<KeyValuePair<long, T>> samples = new List<KeyValuePair<long, T>>();
+        private readonly Func<T> dequeue;
+        private readonly CopySample<T> copySample = new CopySample<T>();
 
-        public void put(T sample)
+        /// <param name="dequeue">从采集队列取出一个样本，队列为空时返回 null。</param>
+        public DataQueueCenter(Func<T> dequeue)
         {
-            lock (samples)
-            {
-                samples.Add(new KeyValuePair<long, T>(Util.GetCurrentTimestamp(), sample));
-            }
+            this.dequeue = dequeue;
         }
 
         public CopySample<T> take(long startTimestamp, long oldTimestamp)
         {
-            CopySample<T> copySample = new CopySample<T>();
-            long from = startTimestamp > oldTimestamp ? startTimestamp : oldTimestamp;
-            copySample.timeStamp = from;
-            lock (samples)
+            for (T sample = dequeue(); sample != null; sample = dequeue())
             {
-                foreach (KeyValuePair<long, T> sample in samples)
-                {
-                    if (sample.Key > from)
-                    {
-                        copySample.res.Queue.Enqueue(sample.Value);
-                        copySample.timeStamp = sample.Key;
-                    }
-                }
-                samples.RemoveAll(s => s.Key <= copySample.timeStamp);
+                copySample.res.Queue.Enqueue(sample);
             }
+            copySample.timeStamp = Util.GetCurrentTimestamp();
             return copySample;
         }
     }
