@@ -1,0 +1,161 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using Xunit;
+
+namespace DAM_pro.Tests
+{
+    /// <summary>
+    /// The chart window (图表分析), its real-time CSV recording and the record viewer, driven through
+    /// the windows as a user does, against the device stand-in (default values 0.5, 1.0 ... 4.0 V).
+    /// </summary>
+    public class RecordTests
+    {
+        private static T On<T>(Form form, Func<T> func) => (T)form.Invoke(func);
+
+        /// <summary>The Y values a series holds (the chart replacement copies them out for painting).</summary>
+        private static double[] Ys(Series series)
+        {
+            object[] args = new object[2];
+            UiHost.Call(series.Points, "CopyTo", args);
+            return (double[])args[1];
+        }
+
+        private static T Open<T>(Action click) where T : Form
+        {
+            T form = null;
+            click();
+            Assert.True(UiHost.WaitUntil(() => (form = UiHost.Ui(() => Application.OpenForms.OfType<T>().FirstOrDefault())) != null), typeof(T).Name + " did not open");
+            return form;
+        }
+
+        /// <summary>Connects to a fresh stand-in, waits for its values, and opens the chart window.</summary>
+        private static Record_Frm OpenChart()
+        {
+            Assert.True(UiHost.WaitUntil(() => UtilParam.CONSTATUS != 0 && UtilParam.TEMPERATURE_VALS[1] == 1.0, 15000), "no values from the stand-in: " + UiHost.Status);
+            return Open<Record_Frm>(() => UiHost.Click(UiHost.Control<Button>("btn_save_rec_lang")));
+        }
+
+        /// <summary>实时保存 into folder for a moment, then stops; returns the CSV files written.</summary>
+        private static string[] Record(Record_Frm rec, string folder)
+        {
+            UiHost.Click(UiHost.Get<Button>(rec, "btn_save"));
+            rec.Invoke((Action)(() =>
+            {
+                UiHost.Get<TextBox>(rec, "txt_save_set_url").Text = folder;
+                UiHost.Get<TextBox>(rec, "txt_save_set_record_qty").Text = "50000";
+            }));
+            UiHost.Click(UiHost.Get<Button>(rec, "btn_save_set_confirm"));
+            Thread.Sleep(1500);
+            UiHost.Click(UiHost.Get<Button>(rec, "btn_save"));
+            // Under Mono the code's folder + "\\" + name is a file beside the folder, named "rec\…".
+            return Directory.GetFiles(folder).Concat(Directory.GetFiles(Path.GetDirectoryName(folder))).Where(f => f.EndsWith(".csv")).ToArray();
+        }
+
+        private static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "dam_rec_" + Guid.NewGuid().ToString("N"), "rec");
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        [Fact]
+        public void J29_chart_plots_the_stand_in_values_and_X_points_and_stop_act_on_it()
+        {
+            using (DeviceHost.StartTcp(0))
+            {
+                Record_Frm rec = OpenChart();
+                try
+                {
+                    Chart chart = UiHost.Get<Chart>(rec, "chart_show");
+                    Assert.True(UiHost.WaitUntil(() => On(rec, () => chart.Series[7].Points.Count) > 20), "no points on the chart");
+                    Assert.Equal(4.0, On(rec, () => Ys(chart.Series[7]).Last()));
+                    Assert.Equal(0.5, On(rec, () => Ys(chart.Series[0]).Last()));
+
+                    rec.Invoke((Action)(() => UiHost.Get<TextBox>(rec, "txt_x_max_val").Text = "50"));
+                    UiHost.Click(UiHost.Get<Button>(rec, "btn_x_val"));
+                    Func<int> count = () => On(rec, () => chart.Series[0].Points.Count);
+                    Assert.True(UiHost.WaitUntil(() => count() >= 5), "no points after setting X points");
+                    UiHost.Click(UiHost.Get<Button>(rec, "btn_stop"));
+                    Thread.Sleep(200); // a poll already under way may still land
+                    int stopped = count();
+                    Thread.Sleep(500);
+                    Assert.Equal(stopped, count());
+                    Assert.True(stopped < 50, stopped + " points before stop");
+                    UiHost.Click(UiHost.Get<Button>(rec, "btn_stop"));
+                    Assert.True(UiHost.WaitUntil(() => count() == 50), "X points not applied: " + count());
+                }
+                finally
+                {
+                    UiHost.Ui(() => rec.Close());
+                }
+            }
+        }
+
+        [Fact]
+        public void J30_real_time_save_writes_the_headers_and_the_stand_in_values()
+        {
+            string folder = NewFolder();
+            using (DeviceHost.StartTcp(0))
+            {
+                Record_Frm rec = OpenChart();
+                try
+                {
+                    string file = Assert.Single(Record(rec, folder));
+                    string[] lines = File.ReadAllLines(file, Encoding.GetEncoding("GB2312"));
+                    Assert.Matches("^型号:.+, *通道数:8,", lines[0]);
+                    Assert.StartsWith("序号,时间标识,CH1", lines[1]);
+                    Assert.True(lines.Length > 20, "only " + lines.Length + " lines");
+                    Assert.Matches("^1,=\\(\"\\d{4}/\\d\\d/\\d\\d \\d\\d:\\d\\d:\\d\\d\\.\\d{3}\"\\),0.5,1,1.5,2,2.5,3,3.5,4$", lines[2]);
+                }
+                finally
+                {
+                    UiHost.Ui(() => rec.Close());
+                    Directory.Delete(Path.GetDirectoryName(folder), true);
+                }
+            }
+        }
+
+        [Fact]
+        public void J32_J33_viewer_loads_the_recorded_csv_and_pages_through_it()
+        {
+            string folder = NewFolder();
+            using (DeviceHost.StartTcp(0))
+            {
+                Record_Frm rec = OpenChart();
+                try
+                {
+                    string file = Assert.Single(Record(rec, folder));
+                    int rows = File.ReadAllLines(file, Encoding.GetEncoding("GB2312")).Skip(2).Count(l => l.Trim().Length > 0);
+
+                    Record_Show_Frm show = Open<Record_Show_Frm>(() => UiHost.Click(UiHost.Get<Button>(rec, "button3")));
+                    show.Invoke((Action)(() => UiHost.Get<TextBox>(show, "txt_file").Text = file));
+                    Record_History_Frm history = Open<Record_History_Frm>(() => UiHost.Click(UiHost.Get<Button>(show, "Record_Show_Frm_btn_query_lang")));
+                    Assert.Equal(rows, Record_Show_Frm.temperature_Infos.Count);
+                    Assert.Equal(file, UtilParam.PREV_RECORD_FILE_URL);
+
+                    Chart chart = UiHost.Get<Chart>(history, "chart_rec_show");
+                    Func<int, bool> shows = n => UiHost.WaitUntil(() => On(history, () => UiHost.Get<int>(history, "work_status") == 0 && chart.Series[7].Points.Count == n));
+                    history.Invoke((Action)(() => UiHost.Get<TextBox>(history, "txt_pagesize").Text = "10"));
+                    UiHost.Click(UiHost.Get<Button>(history, "btn_pagesize_set"));
+                    Assert.True(shows(10), "page size not applied");
+                    Assert.Equal(((rows + 9) / 10).ToString(), On(history, () => UiHost.Get<Control>(history, "btn_total_page").Text));
+
+                    UiHost.Click(UiHost.Get<Button>(history, "btn_page_next"));
+                    Assert.True(UiHost.WaitUntil(() => On(history, () => UiHost.Get<Control>(history, "lb_cur_page").Text) == "2"), "next page not shown");
+                    Assert.True(shows(10), "second page not charted");
+                    Assert.Equal(4.0, On(history, () => Ys(chart.Series[7])[0]));
+                }
+                finally
+                {
+                    UiHost.Ui(() => rec.Close());
+                    Directory.Delete(Path.GetDirectoryName(folder), true);
+                }
+            }
+        }
+    }
+}
