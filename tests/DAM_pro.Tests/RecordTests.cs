@@ -152,7 +152,12 @@ namespace DAM_pro.Tests
                 }
                 finally
                 {
-                    UiHost.Ui(() => rec.Close());
+                    // Mono leaves owned forms open when their owner closes.
+                    UiHost.Ui(() =>
+                    {
+                        foreach (Form f in Application.OpenForms.OfType<Record_History_Frm>().Cast<Form>().Concat(Application.OpenForms.OfType<Record_Show_Frm>()).ToList()) f.Close();
+                        rec.Close();
+                    });
                     Directory.Delete(Path.GetDirectoryName(folder), true);
                 }
             }
