@@ -160,7 +160,7 @@ namespace DAM_pro
                     {
                         zdb_ushort = UtilParam.OUT_VAL_D_ARR[i] * 1000;
                     }
-                    ushort b = (ushort)zdb_ushort;
+                    ushort b = (ushort)Math.Round(zdb_ushort);
                     UtilParam.OUT_VAL_ARR[i] = b;
                 }
                 catch (Exception ex)
@@ -814,7 +814,7 @@ namespace DAM_pro
                         {
                             zdb = importé * 1000;
                         }
-                        UtilParam.SET_VAL_OUT = (ushort)zdb;
+                        UtilParam.SET_VAL_OUT = (ushort)Math.Round(zdb);
                         // The busy flag is set here, on the UI thread, before the worker starts.
                         // This keeps a second click from slipping in between.
                         UtilParam.is_working = 1;
