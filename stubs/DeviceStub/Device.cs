@@ -1,8 +1,10 @@
 // Stand-in for the data-acquisition module: answers Modbus from its own register state; not the device's firmware.
 //
 // Register state: 65536 holding and 65536 input registers. Every written holding register reads
-// back. The layout of the defaults follows what DAM_pro reads (src/MB_BOARD_CFG_Type*.cs,
-// src/PT_Form.8.cs read_dev_info_all, src/PT_Form.9.cs getTemplateData).
+// back. A new address or serial framing (256..261) takes effect at the next reboot, as the
+// program tells the user after saving ("设置完成,重启后生效"). The layout of the defaults follows
+// what DAM_pro reads (src/MB_BOARD_CFG_Type*.cs, src/PT_Form.8.cs read_dev_info_all,
+// src/PT_Form.9.cs getTemplateData).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -274,13 +276,6 @@ namespace DeviceStub
                     SilentUntil = DateTime.UtcNow.AddMilliseconds(RebootMs);
                     if (Hold[BoardInfo] >= 1 && Hold[BoardInfo] <= 255) Slave = (byte)Hold[BoardInfo];
                     Log($"reboot ({RebootMs} ms silent)");
-                    FramingChanged?.Invoke();
-                };
-            else if (a < BoardInfo + 6 && a + n > BoardInfo)   // addr/baud/databits/parity/stopbits written
-                act += () =>
-                {
-                    if (Hold[BoardInfo] >= 1 && Hold[BoardInfo] <= 255 && Hold[BoardInfo] != Slave)
-                    { Slave = (byte)Hold[BoardInfo]; Log($"slave address now {Slave}"); }
                     FramingChanged?.Invoke();
                 };
             if (act == null) return null;

@@ -18,7 +18,8 @@
 //     --values LIST    comma-separated channel values in V, mA or °C (default 0.5, 1.0, 1.5, ...;
 //                      RTD/thermocouple: 20.0, 21.5, ...)
 //     --cpuid HEX24    CPU id exactly as the program shows it (24 hex digits); alias --serialno
-//     --reboot-ms N    silence after a write of 1 to the reset register 289 (default 300)
+//     --reboot-ms N    silence after a write of 1 to the reset register 289 (default 300);
+//                      a saved address or serial framing applies from then on
 //     --verbose        print every request and reply
 //     --help           print this text
 using System;
@@ -56,7 +57,8 @@ Usage: mono DeviceStub.exe TRANSPORT... [OPTIONS]
     --values LIST    comma-separated channel values in V, mA or °C (default 0.5, 1.0, 1.5, ...;
                      RTD/thermocouple: 20.0, 21.5, ...)
     --cpuid HEX24    CPU id exactly as the program shows it (24 hex digits); alias --serialno
-    --reboot-ms N    silence after a write of 1 to the reset register 289 (default 300)
+    --reboot-ms N    silence after a write of 1 to the reset register 289 (default 300);
+                     a saved address or serial framing applies from then on
     --verbose        print every request and reply
     --help           print this text";
 
