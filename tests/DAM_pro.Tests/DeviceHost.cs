@@ -108,11 +108,64 @@ namespace DAM_pro.Tests
             }
         }
 
+        /// <summary>The socat pty pair of a serial stand-in (null for the network ones).</summary>
+        private Process ptyPair;
+
+        /// <summary>
+        /// Starts the stand-in on one end of a socat pty pair; <paramref name="port"/> is the other
+        /// end, for the program's port box.
+        /// </summary>
+        public static DeviceHost StartSerial(out string port, params string[] args)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "dam_pty_" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            Directory.CreateDirectory(dir);
+            string a = Path.Combine(dir, "dev"), b = Path.Combine(dir, "app");
+            Process socat = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={a} pty,raw,echo=0,link={b}") { UseShellExecute = false });
+            for (int i = 0; i < 100 && !(File.Exists(a) && File.Exists(b)); i++) Thread.Sleep(20);
+            string[] all = new string[args.Length + 2];
+            all[0] = "--serial"; all[1] = a;
+            args.CopyTo(all, 2);
+            DeviceHost device = Start(all);
+            device.ptyPair = socat;
+            port = b;
+            return device;
+        }
+
+        /// <summary>
+        /// Reads holding registers of the stand-in directly (RTU over UDP), for a stand-in started
+        /// with an extra <c>--udp PORT</c>; null when it does not answer.
+        /// </summary>
+        public static ushort[] ReadHolding(int udpPort, byte slave, int addr, int count)
+        {
+            byte[] req = { slave, 3, (byte)(addr >> 8), (byte)addr, (byte)(count >> 8), (byte)count, 0, 0 };
+            ushort crc = 0xFFFF;
+            for (int i = 0; i < 6; i++)
+            {
+                crc ^= req[i];
+                for (int k = 0; k < 8; k++) crc = (crc & 1) != 0 ? (ushort)((crc >> 1) ^ 0xA001) : (ushort)(crc >> 1);
+            }
+            req[6] = (byte)crc; req[7] = (byte)(crc >> 8);
+            using (UdpClient u = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            {
+                u.Client.ReceiveTimeout = 1000;
+                u.Send(req, req.Length, new IPEndPoint(IPAddress.Loopback, udpPort));
+                IPEndPoint from = null;
+                byte[] r;
+                try { r = u.Receive(ref from); }
+                catch (SocketException) { return null; }
+                if (r.Length < 3 + 2 * count || r[1] != 3) return null;
+                ushort[] v = new ushort[count];
+                for (int i = 0; i < count; i++) v[i] = (ushort)((r[3 + 2 * i] << 8) | r[4 + 2 * i]);
+                return v;
+            }
+        }
+
         public void Dispose()
         {
             Disconnect();
             try { if (!process.HasExited) process.Kill(); } catch (InvalidOperationException) { }
             process.Dispose();
+            try { if (ptyPair != null && !ptyPair.HasExited) ptyPair.Kill(); } catch (InvalidOperationException) { }
         }
     }
 }
