@@ -110,6 +110,7 @@ namespace DAM_pro.Tests
 
         /// <summary>The socat pty pair of a serial stand-in (null for the network ones).</summary>
         private Process ptyPair;
+        private string ptyDir;
 
         /// <summary>
         /// Starts the stand-in on one end of a socat pty pair; <paramref name="port"/> is the other
@@ -127,6 +128,7 @@ namespace DAM_pro.Tests
             args.CopyTo(all, 2);
             DeviceHost device = Start(all);
             device.ptyPair = socat;
+            device.ptyDir = dir;
             port = b;
             return device;
         }
@@ -166,6 +168,7 @@ namespace DAM_pro.Tests
             try { if (!process.HasExited) process.Kill(); } catch (InvalidOperationException) { }
             process.Dispose();
             try { if (ptyPair != null && !ptyPair.HasExited) ptyPair.Kill(); } catch (InvalidOperationException) { }
+            if (ptyDir != null) try { Directory.Delete(ptyDir, true); } catch (IOException) { }
         }
     }
 }
