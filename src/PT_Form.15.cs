@@ -192,6 +192,7 @@ namespace DAM_pro
                         // UI thread.
                         this.Invoke(new EventHandler(delegate
                         {
+                            RichTextBox rt_debug_rec = show_Get_Debug_Rec_Frm.rt_debug_rec;
                             rt_debug_rec.Text = show_debug_rec_str;
                             //设置滚动条到最后一行
                             rt_debug_rec.SelectionStart = rt_debug_rec.TextLength;
