@@ -40,7 +40,7 @@ namespace DAM_pro.Tests
         {
             udp = DeviceHost.FreePort();
             DeviceHost d = DeviceHost.StartTcp(0, args.Concat(new[] { "--udp", udp.ToString() }).ToArray());
-            Assert.True(UiHost.WaitUntil(() => UtilParam.GET_BY_IS_STOP == 1 && UtilParam.is_working == 0, 15000), "device info not read: " + UiHost.Status);
+            Assert.True(DeviceHost.WaitRead(), "device info not read: " + UiHost.Status);
             return d;
         }
 

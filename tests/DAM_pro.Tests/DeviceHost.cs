@@ -64,8 +64,13 @@ namespace DAM_pro.Tests
             args.CopyTo(all, 2);
             DeviceHost device = Start(all);
             ConnectNet(0, mode, port);
+            WaitRead();
             return device;
         }
+
+        /// <summary>Waits until the program has read the device's information after connecting.</summary>
+        public static bool WaitRead() =>
+            UiHost.WaitUntil(() => UtilParam.MODEL_ != "" && UtilParam.GET_BY_IS_STOP == 1 && UtilParam.is_working == 0, 15000);
 
         /// <summary>Network connection through the window: type 0 TCP client, 1 TCP server, 2 UDP; mode 0 RTU, 1 Modbus TCP.</summary>
         public static void ConnectNet(int type, int mode, int port, string slave = "1")
@@ -106,6 +111,8 @@ namespace DAM_pro.Tests
                 UiHost.Click(UiHost.Control<Button>("btn_con"));
                 UiHost.WaitUntil(() => UtilParam.CONSTATUS == 0);
             }
+            // The next connection's device is not read yet.
+            UtilParam.MODEL_ = "";
         }
 
         /// <summary>The socat pty pair of a serial stand-in (null for the network ones).</summary>
