@@ -111,8 +111,9 @@ namespace DAM_pro.Tests
                 UiHost.Click(UiHost.Control<Button>("btn_con"));
                 UiHost.WaitUntil(() => UtilParam.CONSTATUS == 0);
             }
-            // The next connection's device is not read yet.
+            // The next connection's device is not read yet, and the window is back on its first tab.
             UtilParam.MODEL_ = "";
+            UiHost.Ui(() => UiHost.Control<TabControl>("tabControl1").SelectedIndex = 0);
         }
 
         /// <summary>The socat pty pair of a serial stand-in (null for the network ones).</summary>

@@ -66,9 +66,21 @@ namespace DAM_pro.Tests
                     UiHost.Get<Button>(dlg, "Out_Val_Set_Frm_btn_confirm_lang").PerformClick();
                 });
 
-                Assert.True(UiHost.WaitUntil(() => !IsOpen<Out_Val_Set_Frm>()), "dialog did not close");
-                Assert.Equal(new ushort[] { 3, 200, 2500 }, ReadHolding(udp, 0x200 + 3 * 2, 3));
-                Assert.EndsWith(",200ms,2.5V", UiHost.Ui(() => box.Text));
+                try
+                {
+                    Assert.True(UiHost.WaitUntil(() => !IsOpen<Out_Val_Set_Frm>()), "dialog did not close");
+                    Assert.Equal(new ushort[] { 3, 200, 2500 }, ReadHolding(udp, 0x200 + 3 * 2, 3));
+                    Assert.EndsWith(",200ms,2.5V", UiHost.Ui(() => box.Text));
+                }
+                finally
+                {
+                    // Back to a DC value, so that typing into the box opens no dialog in later tests.
+                    UiHost.Ui(() =>
+                    {
+                        mode.SelectedIndex = 0;
+                        UiHost.Call(main, "cmb_out_mode_sel_all_SelectionChangeCommitted", mode, EventArgs.Empty);
+                    });
+                }
             }
         }
 

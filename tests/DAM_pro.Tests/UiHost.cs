@@ -63,9 +63,15 @@ namespace DAM_pro.Tests
             ui.Join(10000);
         }
 
-        public static void Ui(Action action) => Main.Invoke(action);
+        /// <summary>Runs on the UI thread; fails instead of hanging when a modal dialog holds it.</summary>
+        public static void Ui(Action action) => Ui<object>(() => { action(); return null; });
 
-        public static T Ui<T>(Func<T> func) => (T)Main.Invoke(func);
+        public static T Ui<T>(Func<T> func)
+        {
+            IAsyncResult r = Main.BeginInvoke(func);
+            if (!r.AsyncWaitHandle.WaitOne(60000)) throw new TimeoutException("the UI thread is held, by a modal dialog left open?");
+            return (T)Main.EndInvoke(r);
+        }
 
         /// <summary>A private field (a designer control, say) of the object.</summary>
         public static T Get<T>(object obj, string name)
