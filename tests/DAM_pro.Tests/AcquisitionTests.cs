@@ -35,15 +35,6 @@ namespace DAM_pro.Tests
 
         private static double[] Parse(string list) => list.Split(',').Select(s => double.Parse(s, Inv)).ToArray();
 
-        /// <summary>Starts the stand-in with a UDP side port, connects over TCP and waits for the device-info read to finish.</summary>
-        private static DeviceHost Device(out int udp, params string[] args)
-        {
-            udp = DeviceHost.FreePort();
-            DeviceHost d = DeviceHost.StartTcp(0, args.Concat(new[] { "--udp", udp.ToString() }).ToArray());
-            Assert.True(UiHost.WaitUntil(() => UtilParam.GET_BY_IS_STOP == 1 && UtilParam.is_working == 0, 15000), "device info not read: " + UiHost.Status);
-            return d;
-        }
-
         private static bool Idle() => UiHost.WaitUntil(() => UtilParam.is_working == 0 && UtilParam.GET_BY_IS_STOP == 1, 15000);
 
         /// <summary>The stand-in's holding registers over its UDP port (Modbus RTU): read, or write when values are given.</summary>
@@ -88,7 +79,7 @@ namespace DAM_pro.Tests
         public void J9_each_data_type_shows_the_device_values_at_the_typed_poll_period(string model, string prefix, string suffix, string values)
         {
             double[] want = Parse(values);
-            using (Device(out _, "--model", model, "--values", values))
+            using (DeviceHost.StartRead(out _, "--model", model, "--values", values))
             {
                 ComboBox type = UiHost.Control<ComboBox>("cmb_getMethod");
                 int types = UiHost.Ui(() => type.Items.Count);
@@ -115,7 +106,7 @@ namespace DAM_pro.Tests
         [Fact]
         public void J10_channel_name_unit_and_kb_change_the_shown_value_and_labels_until_restored()
         {
-            using (Device(out _, "--values", "1.5,2.5"))
+            using (DeviceHost.StartRead(out _, "--values", "1.5,2.5"))
             {
                 Assert.True(Shows(new[] { 1.5, 2.5 }));
                 string name1 = Text(UiHost.Control<Label>("lb_p1_temperature"));
@@ -153,7 +144,7 @@ namespace DAM_pro.Tests
         [Fact]
         public void J12_AI_rate_is_read_from_and_written_to_register_348()
         {
-            using (Device(out int udp, "--model", "DAM-5F04D-+-10V"))
+            using (DeviceHost.StartRead(out int udp, "--model", "DAM-5F04D-+-10V"))
             {
                 Regs(udp, 348, 1, 5);   // code 5 on 16 channels: 16SPS
                 Frm.OtherFrm f = OpenOther(UiHost.Control<Button>("btn_ai_get_hz_lang"));
@@ -170,7 +161,7 @@ namespace DAM_pro.Tests
         [Fact]
         public void J13_polarity_per_channel_is_read_from_and_written_to_registers_349_on()
         {
-            using (Device(out int udp, "--model", "DAM-5F04D-+-10V"))
+            using (DeviceHost.StartRead(out int udp, "--model", "DAM-5F04D-+-10V"))
             {
                 Regs(udp, 349, 3, 1, 0, 1);   // channels 1 and 3 unipolar
                 Frm.OtherFrm f = OpenOther(UiHost.Control<Button>("btn_get_ctr_lang"));
@@ -189,7 +180,7 @@ namespace DAM_pro.Tests
         [Fact]
         public void J14_DM_conversion_coefficients_are_shown_and_keep_the_readings()
         {
-            using (Device(out _, "--model", "DAM-5F04D-+-10V", "--values", "1.5,-2.5"))
+            using (DeviceHost.StartRead(out _, "--model", "DAM-5F04D-+-10V", "--values", "1.5,-2.5"))
             {
                 Frm.OtherFrm f = OpenOther(UiHost.Control<ToolStripMenuItem>("tsm_change_v_set_lang"));
                 string[] k = UiHost.Ui(() => Enumerable.Range(0, 9).SelectMany(i => new[] { "16_" + i, "32_" + i })
@@ -208,7 +199,7 @@ namespace DAM_pro.Tests
         [InlineData("DAM-5883D-+-10V", 30000)]
         public void J16_one_output_set_by_its_label_or_Enter_lands_in_register_0x50_plus_channel(string model, int offset)
         {
-            using (Device(out int udp, "--model", model))
+            using (DeviceHost.StartRead(out int udp, "--model", model))
             {
                 UiHost.Ui(() => UiHost.Control<TabControl>("tabControl1").SelectedTab = UiHost.Control<TabPage>("tab_page_analog_out_lang"));
                 Type(UiHost.Control<TextBox>("txt_angly_out_2"), "2.03");
@@ -231,7 +222,7 @@ namespace DAM_pro.Tests
         [InlineData("DAM-5883D-+-10V", 8, 30000)]
         public void J18_set_all_writes_every_output_register(string model, int outputs, int offset)
         {
-            using (Device(out int udp, "--model", model))
+            using (DeviceHost.StartRead(out int udp, "--model", model))
             {
                 Assert.Equal(outputs, UtilParam.OUT_CHL_QTY);
                 UiHost.Ui(() => UiHost.Control<TabControl>("tabControl1").SelectedTab = UiHost.Control<TabPage>("tab_page_analog_out_lang"));

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -65,6 +66,15 @@ namespace DAM_pro.Tests
             DeviceHost device = Start(all);
             ConnectNet(0, mode, port);
             return device;
+        }
+
+        /// <summary>Starts the stand-in with a UDP side port, connects over TCP and waits for the device-info read to finish.</summary>
+        public static DeviceHost StartRead(out int udp, params string[] args)
+        {
+            udp = FreePort();
+            DeviceHost d = StartTcp(0, args.Concat(new[] { "--udp", udp.ToString() }).ToArray());
+            Xunit.Assert.True(UiHost.WaitUntil(() => UtilParam.GET_BY_IS_STOP == 1 && UtilParam.is_working == 0, 15000), "device info not read: " + UiHost.Status);
+            return d;
         }
 
         /// <summary>Network connection through the window: type 0 TCP client, 1 TCP server, 2 UDP; mode 0 RTU, 1 Modbus TCP.</summary>

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -11,17 +10,7 @@ namespace DAM_pro.Tests
     public class DialogsBTests
     {
         /// <summary>Clicks a main-window control that opens a modal dialog, and returns the dialog.</summary>
-        private static T OpenDialog<T>(Control control) where T : Form
-        {
-            UiHost.Main.BeginInvoke((Action)(() =>
-            {
-                if (control is Button b) b.PerformClick();
-                else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-            }));
-            T form = null;
-            Assert.True(UiHost.WaitUntil(() => (form = UiHost.Ui(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible))) != null), typeof(T).Name + " did not open");
-            return form;
-        }
+        private static T OpenDialog<T>(Control control) where T : Form => (T)UiHost.ClickModal(control, typeof(T).Name);
 
         private static bool IsOpen<T>() where T : Form => UiHost.Ui(() => Application.OpenForms.OfType<T>().Any());
 

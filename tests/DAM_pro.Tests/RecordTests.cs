@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
+using static DAM_pro.Tests.ChartHost;
 
 namespace DAM_pro.Tests
 {
@@ -15,52 +16,12 @@ namespace DAM_pro.Tests
     /// </summary>
     public class RecordTests
     {
-        private static T On<T>(Form form, Func<T> func) => (T)form.Invoke(func);
-
         /// <summary>The Y values a series holds (the chart replacement copies them out for painting).</summary>
         private static double[] Ys(Series series)
         {
             object[] args = new object[2];
             UiHost.Call(series.Points, "CopyTo", args);
             return (double[])args[1];
-        }
-
-        private static T Open<T>(Action click) where T : Form
-        {
-            T form = null;
-            click();
-            Assert.True(UiHost.WaitUntil(() => (form = UiHost.Ui(() => Application.OpenForms.OfType<T>().FirstOrDefault())) != null), typeof(T).Name + " did not open");
-            return form;
-        }
-
-        /// <summary>Connects to a fresh stand-in, waits for its values, and opens the chart window.</summary>
-        private static Record_Frm OpenChart()
-        {
-            Assert.True(UiHost.WaitUntil(() => UtilParam.CONSTATUS != 0 && UtilParam.TEMPERATURE_VALS[1] == 1.0, 15000), "no values from the stand-in: " + UiHost.Status);
-            return Open<Record_Frm>(() => UiHost.Click(UiHost.Control<Button>("btn_save_rec_lang")));
-        }
-
-        /// <summary>实时保存 into folder for a moment, then stops; returns the CSV files written.</summary>
-        private static string[] Record(Record_Frm rec, string folder)
-        {
-            UiHost.Click(UiHost.Get<Button>(rec, "btn_save"));
-            rec.Invoke((Action)(() =>
-            {
-                UiHost.Get<TextBox>(rec, "txt_save_set_url").Text = folder;
-                UiHost.Get<TextBox>(rec, "txt_save_set_record_qty").Text = "50000";
-            }));
-            UiHost.Click(UiHost.Get<Button>(rec, "btn_save_set_confirm"));
-            Thread.Sleep(1500);
-            UiHost.Click(UiHost.Get<Button>(rec, "btn_save"));
-            // Under Mono the code's folder + "\\" + name is a file beside the folder, named "rec\…".
-            return Directory.GetFiles(folder).Concat(Directory.GetFiles(Path.GetDirectoryName(folder))).Where(f => f.EndsWith(".csv")).ToArray();
-        }
-
-        private static string NewFolder()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), "dam_rec_" + Guid.NewGuid().ToString("N"), "rec");
-            Directory.CreateDirectory(folder);
-            return folder;
         }
 
         [Fact]
@@ -132,9 +93,7 @@ namespace DAM_pro.Tests
                     string file = Assert.Single(Record(rec, folder));
                     int rows = File.ReadAllLines(file, Encoding.GetEncoding("GB2312")).Skip(2).Count(l => l.Trim().Length > 0);
 
-                    Record_Show_Frm show = Open<Record_Show_Frm>(() => UiHost.Click(UiHost.Get<Button>(rec, "button3")));
-                    show.Invoke((Action)(() => UiHost.Get<TextBox>(show, "txt_file").Text = file));
-                    Record_History_Frm history = Open<Record_History_Frm>(() => UiHost.Click(UiHost.Get<Button>(show, "Record_Show_Frm_btn_query_lang")));
+                    Record_History_Frm history = OpenHistory(rec, file);
                     Assert.Equal(rows, Record_Show_Frm.temperature_Infos.Count);
                     Assert.Equal(file, UtilParam.PREV_RECORD_FILE_URL);
 
@@ -152,12 +111,7 @@ namespace DAM_pro.Tests
                 }
                 finally
                 {
-                    // Mono leaves owned forms open when their owner closes.
-                    UiHost.Ui(() =>
-                    {
-                        foreach (Form f in Application.OpenForms.OfType<Record_History_Frm>().Cast<Form>().Concat(Application.OpenForms.OfType<Record_Show_Frm>()).ToList()) f.Close();
-                        rec.Close();
-                    });
+                    Close(rec);
                     Directory.Delete(Path.GetDirectoryName(folder), true);
                 }
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -88,14 +89,35 @@ namespace DAM_pro.Tests
         }
 
         /// <summary>Clicks a control the way a user does: buttons and menu items by PerformClick, others through OnClick.</summary>
-        public static void Click(object control)
+        public static void Click(object control) => Ui(() => ClickNow(control));
+
+        private static void ClickNow(object control)
         {
-            Ui(() =>
-            {
-                if (control is Button b) b.PerformClick();
-                else if (control is ToolStripItem t) t.PerformClick();
-                else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-            });
+            if (control is Button b) b.PerformClick();
+            else if (control is ToolStripItem t) t.PerformClick();
+            else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Does what opens a (modeless) window, and returns the window once open.</summary>
+        public static T Open<T>(Action open) where T : Form
+        {
+            T form = null;
+            open();
+            Assert.True(WaitUntil(() => (form = Ui(() => Application.OpenForms.OfType<T>().FirstOrDefault())) != null), typeof(T).Name + " did not open");
+            return form;
+        }
+
+        /// <summary>
+        /// Clicks a control that opens a modal window, without waiting for it to close, and returns
+        /// the window once shown. <paramref name="formType"/> is its class name, as Mono's
+        /// MessageBox (MessageBoxForm) and ColorDialog (DialogForm) windows are internal classes.
+        /// </summary>
+        public static Form ClickModal(object control, string formType)
+        {
+            Main.BeginInvoke((Action)(() => ClickNow(control)));
+            Form form = null;
+            Assert.True(WaitUntil(() => (form = Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == formType))) != null), formType + " did not open");
+            return form;
         }
 
         public static bool WaitUntil(Func<bool> condition, int timeoutMs = 10000)

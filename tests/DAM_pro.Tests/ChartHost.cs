@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DAM_pro.Tests
+{
+    /// <summary>
+    /// The chart window (图表分析), its real-time CSV recording and the record viewer, opened and
+    /// closed through the windows as a user does.
+    /// </summary>
+    public static class ChartHost
+    {
+        public static T On<T>(Form form, Func<T> func) => (T)form.Invoke(func);
+
+        /// <summary>Connects to a fresh stand-in, waits for its values, and opens the chart window.</summary>
+        public static Record_Frm OpenChart()
+        {
+            Assert.True(UiHost.WaitUntil(() => UtilParam.CONSTATUS != 0 && UtilParam.TEMPERATURE_VALS[1] == 1.0, 15000), "no values from the stand-in: " + UiHost.Status);
+            return UiHost.Open<Record_Frm>(() => UiHost.Click(UiHost.Control<Button>("btn_save_rec_lang")));
+        }
+
+        /// <summary>实时保存 into folder for a moment, then stops; returns the CSV files written.</summary>
+        public static string[] Record(Record_Frm rec, string folder)
+        {
+            UiHost.Click(UiHost.Get<Button>(rec, "btn_save"));
+            rec.Invoke((Action)(() =>
+            {
+                UiHost.Get<TextBox>(rec, "txt_save_set_url").Text = folder;
+                UiHost.Get<TextBox>(rec, "txt_save_set_record_qty").Text = "50000";
+            }));
+            UiHost.Click(UiHost.Get<Button>(rec, "btn_save_set_confirm"));
+            Thread.Sleep(1500);
+            UiHost.Click(UiHost.Get<Button>(rec, "btn_save"));
+            // Under Mono the code's folder + "\\" + name is a file beside the folder, named "rec\…".
+            return Directory.GetFiles(folder).Concat(Directory.GetFiles(Path.GetDirectoryName(folder))).Where(f => f.EndsWith(".csv")).ToArray();
+        }
+
+        public static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "dam_rec_" + Guid.NewGuid().ToString("N"), "rec");
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        /// <summary>查询 of a recorded CSV file: Record_Show_Frm, then the Record_History_Frm it opens.</summary>
+        public static Record_History_Frm OpenHistory(Record_Frm rec, string file)
+        {
+            Record_Show_Frm show = UiHost.Open<Record_Show_Frm>(() => UiHost.Click(UiHost.Get<Button>(rec, "button3")));
+            show.Invoke((Action)(() => UiHost.Get<TextBox>(show, "txt_file").Text = file));
+            return UiHost.Open<Record_History_Frm>(() => UiHost.Click(UiHost.Get<Button>(show, "Record_Show_Frm_btn_query_lang")));
+        }
+
+        /// <summary>Closes the viewer windows, then the chart window (Mono leaves owned forms open when their owner closes).</summary>
+        public static void Close(Record_Frm rec)
+        {
+            UiHost.Ui(() =>
+            {
+                foreach (Form f in Application.OpenForms.OfType<Record_History_Frm>().Cast<Form>().Concat(Application.OpenForms.OfType<Record_Show_Frm>()).ToList()) f.Close();
+                rec.Close();
+            });
+        }
+    }
+}
