@@ -15,10 +15,14 @@ namespace DAM_pro.Tests
     {
         public static T On<T>(Form form, Func<T> func) => (T)form.Invoke(func);
 
-        /// <summary>Connects to a fresh stand-in, waits for its values, and opens the chart window.</summary>
+        /// <summary>
+        /// Connects to a fresh stand-in, waits for its values, and opens the chart window from the
+        /// 模拟量采集 tab (the analog-output tab hides the button, and a test may have left it chosen).
+        /// </summary>
         public static Record_Frm OpenChart()
         {
             Assert.True(UiHost.WaitUntil(() => UtilParam.CONSTATUS != 0 && UtilParam.TEMPERATURE_VALS[1] == 1.0, 15000), "no values from the stand-in: " + UiHost.Status);
+            UiHost.Ui(() => UiHost.Control<TabControl>("tabControl1").SelectedTab = UiHost.Control<TabPage>("Analog_Qty_Collection_lang"));
             return UiHost.Open<Record_Frm>(() => UiHost.Click(UiHost.Control<Button>("btn_save_rec_lang")));
         }
 
