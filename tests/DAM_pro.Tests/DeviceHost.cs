@@ -68,13 +68,28 @@ namespace DAM_pro.Tests
             return device;
         }
 
-        /// <summary>Starts the stand-in with a UDP side port, connects over TCP and waits for the device-info read to finish.</summary>
+        /// <summary>
+        /// Starts the stand-in with a UDP side port, connects over TCP and waits for this
+        /// connection's device-info read to finish (读取信息完成) and the polling to start.
+        /// </summary>
         public static DeviceHost StartRead(out int udp, params string[] args)
         {
             udp = FreePort();
-            DeviceHost d = StartTcp(0, args.Concat(new[] { "--udp", udp.ToString() }).ToArray());
-            Xunit.Assert.True(UiHost.WaitUntil(() => UtilParam.GET_BY_IS_STOP == 1 && UtilParam.is_working == 0, 15000), "device info not read: " + UiHost.Status);
-            return d;
+            using (StatusLog status = new StatusLog())
+            {
+                DeviceHost d = StartTcp(0, args.Concat(new[] { "--udp", udp.ToString() }).ToArray());
+                try
+                {
+                    status.WaitRead(15000);
+                    Xunit.Assert.True(UiHost.WaitUntil(() => UtilParam.GET_BY_IS_STOP == 1), "polling not started: " + UiHost.Status);
+                    return d;
+                }
+                catch
+                {
+                    d.Dispose();
+                    throw;
+                }
+            }
         }
 
         /// <summary>Network connection through the window: type 0 TCP client, 1 TCP server, 2 UDP; mode 0 RTU, 1 Modbus TCP.</summary>
