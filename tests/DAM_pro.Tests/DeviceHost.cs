@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -71,6 +72,30 @@ namespace DAM_pro.Tests
         /// <summary>Waits until the program has read the device's information after connecting.</summary>
         public static bool WaitRead() =>
             UiHost.WaitUntil(() => UtilParam.MODEL_ != "" && UtilParam.GET_BY_IS_STOP == 1 && UtilParam.is_working == 0, 15000);
+
+        /// <summary>
+        /// Starts the stand-in with a UDP side port, connects over TCP and waits for this
+        /// connection's device-info read to finish (读取信息完成) and the polling to start.
+        /// </summary>
+        public static DeviceHost StartRead(out int udp, params string[] args)
+        {
+            udp = FreePort();
+            using (StatusLog status = new StatusLog())
+            {
+                DeviceHost d = StartTcp(0, args.Concat(new[] { "--udp", udp.ToString() }).ToArray());
+                try
+                {
+                    status.WaitRead(15000);
+                    Xunit.Assert.True(UiHost.WaitUntil(() => UtilParam.GET_BY_IS_STOP == 1), "polling not started: " + UiHost.Status);
+                    return d;
+                }
+                catch
+                {
+                    d.Dispose();
+                    throw;
+                }
+            }
+        }
 
         /// <summary>Network connection through the window: type 0 TCP client, 1 TCP server, 2 UDP; mode 0 RTU, 1 Modbus TCP.</summary>
         public static void ConnectNet(int type, int mode, int port, string slave = "1")
