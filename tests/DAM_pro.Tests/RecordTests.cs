@@ -99,6 +99,7 @@ namespace DAM_pro.Tests
 
                     Chart chart = UiHost.Get<Chart>(history, "chart_rec_show");
                     Func<int, bool> shows = n => UiHost.WaitUntil(() => On(history, () => UiHost.Get<int>(history, "work_status") == 0 && chart.Series[7].Points.Count == n));
+                    Assert.True(shows(rows), "first page not charted");   // a page size set while it is drawn is not drawn
                     history.Invoke((Action)(() => UiHost.Get<TextBox>(history, "txt_pagesize").Text = "10"));
                     UiHost.Click(UiHost.Get<Button>(history, "btn_pagesize_set"));
                     Assert.True(shows(10), "page size not applied");
