@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
 
 namespace DAM_pro.Tests
@@ -55,6 +56,13 @@ namespace DAM_pro.Tests
             Record_Show_Frm show = UiHost.Open<Record_Show_Frm>(() => UiHost.Click(UiHost.Get<Button>(rec, "button3")));
             show.Invoke((Action)(() => UiHost.Get<TextBox>(show, "txt_file").Text = file));
             return UiHost.Open<Record_History_Frm>(() => UiHost.Click(UiHost.Get<Button>(show, "Record_Show_Frm_btn_query_lang")));
+        }
+
+        /// <summary>Waits until the viewer has charted its page, with this many points per channel.</summary>
+        public static bool Charted(Record_History_Frm history, int points)
+        {
+            Chart chart = UiHost.Get<Chart>(history, "chart_rec_show");
+            return UiHost.WaitUntil(() => On(history, () => UiHost.Get<int>(history, "work_status") == 0 && chart.Series[7].Points.Count == points));
         }
 
         /// <summary>Closes the viewer windows, then the chart window (Mono leaves owned forms open when their owner closes).</summary>

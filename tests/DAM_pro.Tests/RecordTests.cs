@@ -98,16 +98,15 @@ namespace DAM_pro.Tests
                     Assert.Equal(file, UtilParam.PREV_RECORD_FILE_URL);
 
                     Chart chart = UiHost.Get<Chart>(history, "chart_rec_show");
-                    Func<int, bool> shows = n => UiHost.WaitUntil(() => On(history, () => UiHost.Get<int>(history, "work_status") == 0 && chart.Series[7].Points.Count == n));
-                    Assert.True(shows(rows), "first page not charted");   // a page size set while it is drawn is not drawn
+                    Assert.True(Charted(history, rows), "first page not charted");   // a page size set while it is drawn is not drawn
                     history.Invoke((Action)(() => UiHost.Get<TextBox>(history, "txt_pagesize").Text = "10"));
                     UiHost.Click(UiHost.Get<Button>(history, "btn_pagesize_set"));
-                    Assert.True(shows(10), "page size not applied");
+                    Assert.True(Charted(history, 10), "page size not applied");
                     Assert.Equal(((rows + 9) / 10).ToString(), On(history, () => UiHost.Get<Control>(history, "btn_total_page").Text));
 
                     UiHost.Click(UiHost.Get<Button>(history, "btn_page_next"));
                     Assert.True(UiHost.WaitUntil(() => On(history, () => UiHost.Get<Control>(history, "lb_cur_page").Text) == "2"), "next page not shown");
-                    Assert.True(shows(10), "second page not charted");
+                    Assert.True(Charted(history, 10), "second page not charted");
                     Assert.Equal(4.0, On(history, () => Ys(chart.Series[7])[0]));
                 }
                 finally
