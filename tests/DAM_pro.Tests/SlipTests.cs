@@ -96,29 +96,30 @@ namespace DAM_pro.Tests
         public void History_viewer_pages_back_from_page_1_refuses_a_page_size_over_10000_and_leaves_the_saved_X_points()
         {
             string folder = NewFolder();
-            bool settingsFound = UtilParam.EXIST_FILE;
-            // As after a start with saved settings, before the viewer's first opening.
-            UtilParam.EXIST_FILE = true;
-            File.Delete(UtilParam.Local_Connection_Information_Folder + "\\" + UtilParam.Local_Connection_Information_Folder_Record_URL);
             using (DeviceHost.StartTcp(0))
             {
+                bool settingsFound = UtilParam.EXIST_FILE;
+                // As after a start with saved settings (the window has started), before the viewer's first opening.
+                UtilParam.EXIST_FILE = true;
+                File.Delete(UtilParam.Local_Connection_Information_Folder + "\\" + UtilParam.Local_Connection_Information_Folder_Record_URL);
                 Record_Frm rec = OpenChart();
                 try
                 {
                     Type(rec, "txt_x_max_val", "50");
                     UiHost.Click(UiHost.Get<Button>(rec, "btn_x_val"));
                     Record_History_Frm history = OpenHistory(rec, Assert.Single(Record(rec, folder)));
-                    Func<bool> idle = () => UiHost.WaitUntil(() => On(history, () => UiHost.Get<int>(history, "work_status")) == 0);
+                    Assert.True(Charted(history, Record_Show_Frm.temperature_Infos.Count));
                     Type(history, "txt_pagesize", "10");
                     UiHost.Click(UiHost.Get<Button>(history, "btn_pagesize_set"));
-                    Assert.True(idle());
+                    Assert.True(Charted(history, 10));
                     string pages = Text(history, "btn_total_page");
 
                     // 上一页 at page 1 stays there; 下一页 then goes to page 2.
                     UiHost.Click(UiHost.Get<Button>(history, "btn_page_prev"));
                     Assert.Equal("1", Text(history, "lb_cur_page"));
                     UiHost.Click(UiHost.Get<Button>(history, "btn_page_next"));
-                    Assert.True(UiHost.WaitUntil(() => Text(history, "lb_cur_page") == "2") && idle(), "page " + Text(history, "lb_cur_page"));
+                    Assert.True(UiHost.WaitUntil(() => Text(history, "lb_cur_page") == "2"), "page " + Text(history, "lb_cur_page"));
+                    Assert.True(Charted(history, 10));
 
                     // A page size over 10000 is refused and not applied.
                     Type(history, "txt_pagesize", "20000");
