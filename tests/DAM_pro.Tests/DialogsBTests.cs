@@ -46,18 +46,30 @@ namespace DAM_pro.Tests
                     UiHost.Call(main, "cmb_out_mode_sel_all_SelectionChangeCommitted", mode, EventArgs.Empty);
                 });
 
-                Out_Val_Set_Frm dlg = OpenDialog<Out_Val_Set_Frm>(box);
-                UiHost.Ui(() =>
+                try
                 {
-                    UiHost.Get<ComboBox>(dlg, "cmb_mode").SelectedIndex = 3; // 方波
-                    UiHost.Get<TextBox>(dlg, "txt_loop").Text = "200";
-                    UiHost.Get<TextBox>(dlg, "txt_amp").Text = "2.5";
-                    UiHost.Get<Button>(dlg, "Out_Val_Set_Frm_btn_confirm_lang").PerformClick();
-                });
+                    Out_Val_Set_Frm dlg = OpenDialog<Out_Val_Set_Frm>(box);
+                    UiHost.Ui(() =>
+                    {
+                        UiHost.Get<ComboBox>(dlg, "cmb_mode").SelectedIndex = 3; // 方波
+                        UiHost.Get<TextBox>(dlg, "txt_loop").Text = "200";
+                        UiHost.Get<TextBox>(dlg, "txt_amp").Text = "2.5";
+                        UiHost.Get<Button>(dlg, "Out_Val_Set_Frm_btn_confirm_lang").PerformClick();
+                    });
 
-                Assert.True(UiHost.WaitUntil(() => !IsOpen<Out_Val_Set_Frm>()), "dialog did not close");
-                Assert.Equal(new ushort[] { 3, 200, 2500 }, ReadHolding(udp, 0x200 + 3 * 2, 3));
-                Assert.EndsWith(",200ms,2.5V", UiHost.Ui(() => box.Text));
+                    Assert.True(UiHost.WaitUntil(() => !IsOpen<Out_Val_Set_Frm>()), "dialog did not close");
+                    Assert.Equal(new ushort[] { 3, 200, 2500 }, ReadHolding(udp, 0x200 + 3 * 2, 3));
+                    Assert.EndsWith(",200ms,2.5V", UiHost.Ui(() => box.Text));
+                }
+                finally
+                {
+                    // Back to DC: left in 波形, a later click on channel 2's label (J16) opens this modal dialog and waits on it.
+                    UiHost.Ui(() =>
+                    {
+                        mode.SelectedIndex = 0;
+                        UiHost.Call(main, "cmb_out_mode_sel_all_SelectionChangeCommitted", mode, EventArgs.Empty);
+                    });
+                }
             }
         }
 
