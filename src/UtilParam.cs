@@ -185,8 +185,11 @@ namespace DAM_pro
         public static RingBuffer_C_list RINGBUFFER_C_LIST = new RingBuffer_C_list(100000);
         /// <summary>采集线程 Record_Frm.get_temperature_m 放入的样本；两个保存队列中心从这里取。</summary>
         public static RingBuffer_Analog analog_Queue = new RingBuffer_Analog(100000);
-        public static DataQueueCenter<Analog_Entoty> save_Data_Queue_center = new DataQueueCenter<Analog_Entoty>(() => analog_Queue.IsEmpty() ? null : analog_Queue.Dequeue());
-        public static DataQueueCenter<Analog_Entoty> save_Data_Queue_center_cj = new DataQueueCenter<Analog_Entoty>(() => analog_Queue.IsEmpty() ? null : analog_Queue.Dequeue());
+        public static DataQueueCenter<Analog_Entoty> save_Data_Queue_center = new DataQueueCenter<Analog_Entoty>(next_analog);
+        public static DataQueueCenter<Analog_Entoty> save_Data_Queue_center_cj = new DataQueueCenter<Analog_Entoty>(next_analog);
+
+        private static Analog_Entoty next_analog() => analog_Queue.IsEmpty() ? null : analog_Queue.Dequeue();
+
         public static long save_start_timestap = 0;
         public static List<object> OUT_RECORD_LIST = new List<object>();
 

@@ -1,8 +1,6 @@
 using System;
 using System.Globalization;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -40,20 +38,9 @@ namespace DAM_pro.Tests
         /// <summary>The stand-in's holding registers over its UDP port (Modbus RTU): read, or write when values are given.</summary>
         private static ushort[] Regs(int udp, int addr, int count, params ushort[] write)
         {
-            byte[] req = write.Length == 0
-                ? new byte[] { 1, 3, (byte)(addr >> 8), (byte)addr, 0, (byte)count, 0, 0 }
-                : new byte[] { 1, 0x10, (byte)(addr >> 8), (byte)addr, 0, (byte)write.Length, (byte)(2 * write.Length) }
-                    .Concat(write.SelectMany(w => new[] { (byte)(w >> 8), (byte)w })).Concat(new byte[2]).ToArray();
-            byte[] crc = CRC.CRC16_Method_2(req);
-            req[req.Length - 2] = crc[1]; req[req.Length - 1] = crc[0];
-            using (UdpClient c = new UdpClient())
-            {
-                c.Client.ReceiveTimeout = 2000;
-                c.Send(req, req.Length, "127.0.0.1", udp);
-                IPEndPoint from = null;
-                byte[] r = c.Receive(ref from);
-                return write.Length > 0 ? write : Enumerable.Range(0, count).Select(i => (ushort)((r[3 + 2 * i] << 8) | r[4 + 2 * i])).ToArray();
-            }
+            if (write.Length == 0) return DeviceHost.ReadHolding(udp, 1, addr, count);
+            Assert.True(DeviceHost.WriteHolding(udp, 1, addr, write));
+            return write;
         }
 
         private static T Opened<T>() where T : Form

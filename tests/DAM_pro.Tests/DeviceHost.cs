@@ -172,26 +172,34 @@ namespace DAM_pro.Tests
         /// </summary>
         public static ushort[] ReadHolding(int udpPort, byte slave, int addr, int count)
         {
-            byte[] req = { slave, 3, (byte)(addr >> 8), (byte)addr, (byte)(count >> 8), (byte)count, 0, 0 };
-            ushort crc = 0xFFFF;
-            for (int i = 0; i < 6; i++)
-            {
-                crc ^= req[i];
-                for (int k = 0; k < 8; k++) crc = (crc & 1) != 0 ? (ushort)((crc >> 1) ^ 0xA001) : (ushort)(crc >> 1);
-            }
-            req[6] = (byte)crc; req[7] = (byte)(crc >> 8);
+            byte[] r = Exchange(udpPort, new byte[] { slave, 3, (byte)(addr >> 8), (byte)addr, (byte)(count >> 8), (byte)count, 0, 0 });
+            if (r == null || r.Length < 3 + 2 * count || r[1] != 3) return null;
+            ushort[] v = new ushort[count];
+            for (int i = 0; i < count; i++) v[i] = (ushort)((r[3 + 2 * i] << 8) | r[4 + 2 * i]);
+            return v;
+        }
+
+        /// <summary>Writes holding registers of the stand-in directly (function 0x10 over UDP); false when it does not answer.</summary>
+        public static bool WriteHolding(int udpPort, byte slave, int addr, params ushort[] values)
+        {
+            byte[] req = new byte[] { slave, 0x10, (byte)(addr >> 8), (byte)addr, 0, (byte)values.Length, (byte)(2 * values.Length) }
+                .Concat(values.SelectMany(w => new[] { (byte)(w >> 8), (byte)w })).Concat(new byte[2]).ToArray();
+            byte[] r = Exchange(udpPort, req);
+            return r != null && r[1] == 0x10;
+        }
+
+        /// <summary>Sends one RTU request (its last two bytes take the CRC) and returns the reply, or null.</summary>
+        private static byte[] Exchange(int udpPort, byte[] req)
+        {
+            byte[] crc = CRC.CRC16_Method_2(req);
+            req[req.Length - 2] = crc[1]; req[req.Length - 1] = crc[0];
             using (UdpClient u = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
             {
                 u.Client.ReceiveTimeout = 1000;
                 u.Send(req, req.Length, new IPEndPoint(IPAddress.Loopback, udpPort));
                 IPEndPoint from = null;
-                byte[] r;
-                try { r = u.Receive(ref from); }
+                try { return u.Receive(ref from); }
                 catch (SocketException) { return null; }
-                if (r.Length < 3 + 2 * count || r[1] != 3) return null;
-                ushort[] v = new ushort[count];
-                for (int i = 0; i < count; i++) v[i] = (ushort)((r[3 + 2 * i] << 8) | r[4 + 2 * i]);
-                return v;
             }
         }
 

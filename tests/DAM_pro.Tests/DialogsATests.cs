@@ -23,14 +23,14 @@ namespace DAM_pro.Tests
         private static string Text(Control c) => UiHost.Ui(() => c.Text);
 
         /// <summary>Waits until the program has connected and read the device's settings.</summary>
+        /// <summary>After DeviceHost.StartRead has seen this connection's 读取信息完成: waits for the window to be ready.</summary>
         private static void Connected(Func<bool> ready) =>
-            Assert.True(UiHost.WaitUntil(() => UtilParam.CONSTATUS != 0 && UtilParam.is_working == 0
-                && UiHost.Status == LocalizationManager.GetString("lb_status_read_info_complete") && ready(), 30000), UiHost.Status);
+            Assert.True(UiHost.WaitUntil(() => UtilParam.CONSTATUS != 0 && UtilParam.is_working == 0 && ready(), 30000), UiHost.Status);
 
         [Fact]
         public void J11_filter_dialog_writes_a_channel_factor_to_the_device_and_gives_the_panel_back()
         {
-            using (DeviceHost.StartTcp(0))
+            using (DeviceHost.StartRead(out _))
             {
                 TextBox ch0 = UiHost.Control<TextBox>("txt_bipolar_filter_val_0");
                 Button open = UiHost.Control<Button>("btn_bipolar_param_set_lang");
@@ -60,7 +60,7 @@ namespace DAM_pro.Tests
         [Fact]
         public void J15_thermocouple_dialog_shows_the_cold_junction_and_saves_a_checked_correction()
         {
-            using (DeviceHost.StartTcp(0, "--model", "DAM-T318D"))
+            using (DeviceHost.StartRead(out _, "--model", "DAM-T318D"))
             {
                 Button open = UiHost.Control<Button>("btn_tcouple_operate_lang");
                 Connected(() => UiHost.Ui(() => open.Visible));
@@ -106,7 +106,7 @@ namespace DAM_pro.Tests
         [Fact]
         public void J25_debug_window_shows_the_polling_frames()
         {
-            using (DeviceHost.StartTcp(0))
+            using (DeviceHost.StartRead(out _))
             {
                 Connected(() => true);
                 CheckBox showPolling = UiHost.Control<CheckBox>("cb_show_get_t_lang");

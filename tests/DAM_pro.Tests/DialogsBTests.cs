@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -13,20 +11,6 @@ namespace DAM_pro.Tests
         private static T OpenDialog<T>(Control control) where T : Form => (T)UiHost.ClickModal(control, typeof(T).Name);
 
         private static bool IsOpen<T>() where T : Form => UiHost.Ui(() => Application.OpenForms.OfType<T>().Any());
-
-        /// <summary>Reads holding registers from the stand-in over UDP (Modbus TCP framing, slave 1).</summary>
-        private static ushort[] ReadHolding(int port, int start, int count)
-        {
-            using (UdpClient udp = new UdpClient())
-            {
-                udp.Client.ReceiveTimeout = 2000;
-                byte[] req = { 0, 1, 0, 0, 0, 6, 1, 3, (byte)(start >> 8), (byte)start, 0, (byte)count };
-                udp.Send(req, req.Length, "127.0.0.1", port);
-                IPEndPoint from = null;
-                byte[] r = udp.Receive(ref from);
-                return Enumerable.Range(0, count).Select(i => (ushort)((r[9 + 2 * i] << 8) | r[10 + 2 * i])).ToArray();
-            }
-        }
 
         [Fact]
         public void J17_waveform_dialog_writes_type_period_and_amplitude_of_the_channel()
@@ -58,7 +42,7 @@ namespace DAM_pro.Tests
                     });
 
                     Assert.True(UiHost.WaitUntil(() => !IsOpen<Out_Val_Set_Frm>()), "dialog did not close");
-                    Assert.Equal(new ushort[] { 3, 200, 2500 }, ReadHolding(udp, 0x200 + 3 * 2, 3));
+                    Assert.Equal(new ushort[] { 3, 200, 2500 }, DeviceHost.ReadHolding(udp, 1, 0x200 + 3 * 2, 3));
                     Assert.EndsWith(",200ms,2.5V", UiHost.Ui(() => box.Text));
                 }
                 finally

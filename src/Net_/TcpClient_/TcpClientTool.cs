@@ -14,7 +14,6 @@ namespace DAM_pro.Net_.TcpClient_
         public static PT_Form mainForm;
 
         private static Thread receiveThread;
-        private static Thread reconnectThread;
         private static volatile bool receiveRun;
         private static volatile bool reconnectRun;
 
@@ -58,7 +57,6 @@ namespace DAM_pro.Net_.TcpClient_
         private static void reconnect_m()
         {
             reconnectRun = true;
-            reconnectThread = Thread.CurrentThread;
             while (reconnectRun && receiveRun)
             {
                 if (mainForm.tcp_client_con())
