@@ -341,7 +341,7 @@ namespace DAM_pro
                     {
                         // Setting each box fires its own checked handler, which enables the
                         // matching series.
-                        cb_chl_isshow_list[i].Checked = true;
+                        cb_chl_isshow_list[i].CheckState = CheckState.Checked;
                     }
                     // Axis units are compared only when channels are not on a common chart; the
                     // first checked channel's unit is the reference and the first different unit
@@ -379,7 +379,7 @@ namespace DAM_pro
                 {
                     for (int i = 0; i < UtilParam.CHL_QTY; i++)
                     {
-                        cb_chl_isshow_list[i].Checked = false;
+                        cb_chl_isshow_list[i].CheckState = CheckState.Unchecked;
                     }
                     // When everything is unchecked the axis title goes back to channel 0's name
                     // and unit.
@@ -844,7 +844,7 @@ namespace DAM_pro
                     }
 
                     // 实际写的文件
-                    real_file_url = UtilParam.SAVE_FILE_URL + "\\" + Util.getTimeFile2() + ".csv";
+                    real_file_url = Path.Combine(UtilParam.SAVE_FILE_URL, Util.getTimeFile2() + ".csv");
 
                     fs = new FileStream(real_file_url, FileMode.Create, FileAccess.Write);
                     // GB2312 is used so the Chinese header text is written in that code page.

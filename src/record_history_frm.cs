@@ -1051,14 +1051,14 @@ namespace DAM_pro
             {
                 for (int i = 0; i < UtilParam.HISTORY_CHL_QTY; i++)
                 {
-                    cb_chl_isshow_list[i].Checked = true;
+                    cb_chl_isshow_list[i].CheckState = CheckState.Checked;
                 }
             }
             else
             {
                 for (int i = 0; i < UtilParam.HISTORY_CHL_QTY; i++)
                 {
-                    cb_chl_isshow_list[i].Checked = false;
+                    cb_chl_isshow_list[i].CheckState = CheckState.Unchecked;
                 }
                 // With everything hidden, the axis title falls back to channel 0's quantity.
                 if (UtilParam.quantitySetNameAndUnits_history_chart[0] != null)

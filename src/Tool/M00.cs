@@ -37,7 +37,7 @@ namespace DAM_pro
             }
             lock (fileLock)
             {
-                string path = url + "\\" + fileName;
+                string path = Path.Combine(url, fileName);
                 bool is_new = !File.Exists(path);
                 using (StreamWriter sw = new StreamWriter(path, true, Encoding.GetEncoding("GB2312")))
                 {

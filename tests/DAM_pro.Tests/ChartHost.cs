@@ -39,8 +39,7 @@ namespace DAM_pro.Tests
             UiHost.Click(UiHost.Get<Button>(rec, "btn_save_set_confirm"));
             Thread.Sleep(1500);
             UiHost.Click(UiHost.Get<Button>(rec, "btn_save"));
-            // Under Mono the code's folder + "\\" + name is a file beside the folder, named "rec\…".
-            return Directory.GetFiles(folder).Concat(Directory.GetFiles(Path.GetDirectoryName(folder))).Where(f => f.EndsWith(".csv")).ToArray();
+            return Directory.GetFiles(folder, "*.csv");
         }
 
         public static string NewFolder()
@@ -63,6 +62,18 @@ namespace DAM_pro.Tests
         {
             Chart chart = UiHost.Get<Chart>(history, "chart_rec_show");
             return UiHost.WaitUntil(() => On(history, () => UiHost.Get<int>(history, "work_status") == 0 && chart.Series[7].Points.Count == points));
+        }
+
+        /// <summary>
+        /// Hides channel 2 by its box, then 全选: the series shows again (the per-channel handler
+        /// runs when 全选 sets the boxes, under Mono as on Windows).
+        /// </summary>
+        public static void SelectAllShowsHidden(Form form, Chart chart)
+        {
+            UiHost.Click(UiHost.Get<CheckBox>(form, "cb_chl2_isshow"));
+            Assert.False(On(form, () => chart.Series[2].Enabled));
+            UiHost.Click(UiHost.Get<CheckBox>(form, "cb_chl_all_select"));
+            Assert.True(On(form, () => chart.Series[2].Enabled), "全选 did not show channel 2 again");
         }
 
         /// <summary>Closes the viewer windows, then the chart window (Mono leaves owned forms open when their owner closes).</summary>

@@ -36,6 +36,7 @@ namespace DAM_pro.Tests
                     Assert.True(UiHost.WaitUntil(() => On(rec, () => chart.Series[7].Points.Count) > 20), "no points on the chart");
                     Assert.Equal(4.0, On(rec, () => Ys(chart.Series[7]).Last()));
                     Assert.Equal(0.5, On(rec, () => Ys(chart.Series[0]).Last()));
+                    SelectAllShowsHidden(rec, chart);
 
                     rec.Invoke((Action)(() => UiHost.Get<TextBox>(rec, "txt_x_max_val").Text = "50"));
                     UiHost.Click(UiHost.Get<Button>(rec, "btn_x_val"));
@@ -58,7 +59,7 @@ namespace DAM_pro.Tests
         }
 
         [Fact]
-        public void J30_real_time_save_writes_the_headers_and_the_stand_in_values()
+        public void J30_real_time_save_writes_the_headers_and_the_stand_in_values_in_the_chosen_folder()
         {
             string folder = NewFolder();
             using (DeviceHost.StartTcp(0))
@@ -108,6 +109,7 @@ namespace DAM_pro.Tests
                     Assert.True(UiHost.WaitUntil(() => On(history, () => UiHost.Get<Control>(history, "lb_cur_page").Text) == "2"), "next page not shown");
                     Assert.True(Charted(history, 10), "second page not charted");
                     Assert.Equal(4.0, On(history, () => Ys(chart.Series[7])[0]));
+                    SelectAllShowsHidden(history, chart);
                 }
                 finally
                 {
