@@ -925,6 +925,7 @@ namespace DAM_pro
                 CalFormInstance = new CalForm(this.cmb_can_type.SelectedIndex);
             }
             CalFormInstance.ShowDialog();
+            CalFormInstance.Dispose();
 
         }
 

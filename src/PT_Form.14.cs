@@ -377,19 +377,9 @@ namespace DAM_pro
             {
                 write_lb_status(LocalizationManager.GetString("lb_status_set_failed"), System.Drawing.Color.Red);
             }
-            // The result message stays visible for 1.5 s. After that, polling is restarted only if
-            // no other operation has set is_working back to 1 in the meantime.
+            // The result message stays visible for 1.5 s. Polling was already restarted by
+            // update_out_mode_modbus_sinal_chl.
             Thread.Sleep(1500);
-
-            if (UtilParam.is_working != 1)
-            {
-                UtilParam.GET_BY_IS_STOP = 1;
-                get_by_my_thread = new Thread(get_by_my);
-                get_by_my_thread.IsBackground = true;
-                get_by_my_thread.Priority = ThreadPriority.Highest;
-                get_by_my_thread.Start();
-                UtilParam.GET_DATA_STATUS = 1;
-            }
         }
         
         //更新信号输出通道配置
@@ -727,6 +717,7 @@ namespace DAM_pro
                     Out_Val_Set_Frm ovsf = new Out_Val_Set_Frm(cmb_out_mode_sel_arr[i].SelectedIndex, cmb_out_mode_sel_arr[i].Items[0].ToString(), i, this);
                     ovsf.Owner = this;
                     ovsf.ShowDialog();
+                    ovsf.Dispose();
                 }
             }
             catch (Exception ex)
@@ -767,6 +758,7 @@ namespace DAM_pro
                     Out_Val_Set_Frm ovsf = new Out_Val_Set_Frm(cmb_out_mode_sel_arr[i].SelectedIndex, cmb_out_mode_sel_arr[i].Items[0].ToString(), i, this);
                     ovsf.Owner = this;
                     ovsf.ShowDialog();
+                    ovsf.Dispose();
 
                 }
                 else//输出直流  设置按键

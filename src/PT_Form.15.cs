@@ -105,6 +105,7 @@ namespace DAM_pro
                     Out_Val_Set_Frm newFrm = new Out_Val_Set_Frm(cmb_out_mode_sel_arr[chl].SelectedIndex, cmb_out_mode_sel_arr[chl].Items[0].ToString(), chl, this);
                     newFrm.Owner = this;
                     newFrm.ShowDialog();
+                    newFrm.Dispose();
                     e.Handled = true;
                 }
             }
@@ -373,6 +374,7 @@ namespace DAM_pro
                         Upg_frm newFrm = new Upg_frm(this, serialPort);//串口线程挂起，解除挂起 //端口  输入值直接退回
                         newFrm.Owner = this;
                         newFrm.ShowDialog();
+                        newFrm.Dispose();
                     }
                     else if (UtilParam.DEV_CON_TYPE == (byte)1)
                     {
@@ -381,6 +383,7 @@ namespace DAM_pro
                             DAM_pro.Frm.NetUpg_frm newFrm = new DAM_pro.Frm.NetUpg_frm(this);
                             newFrm.Owner = this;
                             newFrm.ShowDialog();
+                            newFrm.Dispose();
                         }
                         else
                         {

@@ -71,6 +71,7 @@ namespace DAM_pro
             // This opens modally and blocks the form, while the second about label opens the same
             // window non-modally.
             f.ShowDialog();
+            f.Dispose();
 
         }
 

@@ -47,6 +47,7 @@ namespace DAM_pro {
         private void btn_out_min_val_set_Click(object sender, EventArgs e) {
             Frm.Out_Min_Val_Set frm = new Frm.Out_Min_Val_Set(this);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void txt_out_min_val_KeyPress(object sender, KeyPressEventArgs e) {

@@ -82,6 +82,7 @@ namespace DAM_pro
         {
             Abort_Frm abort_Frm = new Abort_Frm(this);
             abort_Frm.ShowDialog();
+            abort_Frm.Dispose();
         }
 
         /// <summary>
@@ -782,10 +783,10 @@ namespace DAM_pro
                                     data_out_data_arr[nm_out_data++] = (byte)(UtilParam.OUT_MODES[begin_addr + n].loop);
 
                                     double temp_get_time = 0;
-                                    // The time value is scaled by 1000 and truncated to int, and
+                                    // The time value is scaled by 1000 and rounded to int, and
                                     // only its low 16 bits are sent. Example: val 1.5 becomes
                                     // 1500, sent as 0x05, 0xDC.
-                                    temp_get_time = UtilParam.OUT_MODES[begin_addr + n].val * 1000;
+                                    temp_get_time = Math.Round(UtilParam.OUT_MODES[begin_addr + n].val * 1000);
                                     data_out_data_arr[nm_out_data++] = (byte)(((int)temp_get_time) >> 8);
                                     data_out_data_arr[nm_out_data++] = (byte)((int)temp_get_time);
                                 }
@@ -853,7 +854,7 @@ namespace DAM_pro
                                 data_out_data_arr[nm_out_data++] = (byte)(UtilParam.OUT_MODES[begin_addr + n].loop);
 
                                 double temp_get_time = 0;
-                                temp_get_time = UtilParam.OUT_MODES[begin_addr + n].val * 1000;
+                                temp_get_time = Math.Round(UtilParam.OUT_MODES[begin_addr + n].val * 1000);
                                 data_out_data_arr[nm_out_data++] = (byte)(((int)temp_get_time) >> 8);
                                 data_out_data_arr[nm_out_data++] = (byte)((int)temp_get_time);
                             }

@@ -37,13 +37,21 @@ namespace DAM_pro.Tests
                     {
                         UiHost.Get<ComboBox>(dlg, "cmb_mode").SelectedIndex = 3; // 方波
                         UiHost.Get<TextBox>(dlg, "txt_loop").Text = "200";
-                        UiHost.Get<TextBox>(dlg, "txt_amp").Text = "2.5";
+                        UiHost.Get<TextBox>(dlg, "txt_amp").Text = "2.03";
                         UiHost.Get<Button>(dlg, "Out_Val_Set_Frm_btn_confirm_lang").PerformClick();
                     });
 
                     Assert.True(UiHost.WaitUntil(() => !IsOpen<Out_Val_Set_Frm>()), "dialog did not close");
-                    Assert.Equal(new ushort[] { 3, 200, 2500 }, DeviceHost.ReadHolding(udp, 1, 0x200 + 3 * 2, 3));
-                    Assert.EndsWith(",200ms,2.5V", UiHost.Ui(() => box.Text));
+                    ushort[] want = { 3, 200, 2030 };
+                    Assert.Equal(want, DeviceHost.ReadHolding(udp, 1, 0x200 + 3 * 2, 3));
+                    Assert.EndsWith(",200ms,2.03V", UiHost.Ui(() => box.Text));
+
+                    // 全部设置 after the waveform set: its writes land (the amplitude rounded too) and polling goes on.
+                    Assert.True(DeviceHost.WriteHolding(udp, 1, 0x200 + 3 * 2, 0, 0, 0));
+                    UiHost.Ui(() => UiHost.Control<TabControl>("tabControl1").SelectedTab = UiHost.Control<TabPage>("tab_page_analog_out_lang"));
+                    UiHost.Click(UiHost.Control<Button>("btn_set_out_lang"));
+                    Assert.True(UiHost.WaitUntil(() => want.SequenceEqual(DeviceHost.ReadHolding(udp, 1, 0x200 + 3 * 2, 3) ?? new ushort[0])), "全部设置 not written: " + UiHost.Status);
+                    Assert.True(UiHost.WaitUntil(() => UtilParam.is_working == 0 && UtilParam.TEMPERATURE_VALS[1] == 1.0), "polling stopped: " + UiHost.Status);
                 }
                 finally
                 {
