@@ -2,8 +2,6 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -50,14 +48,6 @@ namespace DAM_pro.Tests
             return f;
         }
 
-        private static void PollPeriod(string ms)
-        {
-            TextBox box = UiHost.Control<TextBox>("txt_auto_read_proqty_time");
-            Type(box, ms);
-            Raise(box, "OnKeyUp", new KeyEventArgs(Keys.D0));
-            Assert.True(UiHost.WaitUntil(() => UtilParam.AUTO_READ_PROQTY_TIME == int.Parse(ms)));
-        }
-
         [Theory]
         [InlineData("DAM-5883D-10V", "txt_passage_", "_temperature", "1.5,2.5,3.7")]     // 16-bit unsigned, float
         [InlineData("DAM-5883D-+-10V", "txt_passage_", "_temperature", "1.5,-2.5,3.7")]   // the same, raw offset by 30000
@@ -79,14 +69,7 @@ namespace DAM_pro.Tests
                 }
 
                 // At a 400 ms period the traffic log ("显示采集") holds about 5 input reads in 2 s (at 10 ms, some 150).
-                PollPeriod("400");
-                UiHost.Ui(() => UiHost.Control<CheckBox>("cb_show_get_t_lang").Checked = true);
-                UiHost.Click(UiHost.Control<Button>("btn_clear_debug_rec_lang"));
-                Thread.Sleep(2000);
-                int reads = Regex.Matches(Text(UiHost.Control<Control>("rt_debug_rec")), @"TX:=\s*0?1 0?4 ").Count;
-                UiHost.Ui(() => UiHost.Control<CheckBox>("cb_show_get_t_lang").Checked = false);
-                PollPeriod("10");
-                Assert.InRange(reads, 3, 7);
+                Assert.InRange(UiHost.InputReadsIn2sAt400ms(), 3, 7);
             }
         }
 

@@ -45,6 +45,8 @@ namespace DAM_pro.Tests
                     ushort[] want = { 3, 200, 2030 };
                     Assert.Equal(want, DeviceHost.ReadHolding(udp, 1, 0x200 + 3 * 2, 3));
                     Assert.EndsWith(",200ms,2.03V", UiHost.Ui(() => box.Text));
+                    // One polling thread after the set: at a 400 ms period the traffic log holds about 5 input reads in 2 s (two threads, about 8).
+                    Assert.InRange(UiHost.InputReadsIn2sAt400ms(), 3, 6);
 
                     // 全部设置 after the waveform set: its writes land (the amplitude rounded too) and polling goes on.
                     Assert.True(DeviceHost.WriteHolding(udp, 1, 0x200 + 3 * 2, 0, 0, 0));

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using DAM_pro;
@@ -135,6 +136,35 @@ namespace DAM_pro.Tests
                 Thread.Sleep(50);
             }
             return condition();
+        }
+
+        /// <summary>Types the poll period (命令延时) and lets its KeyUp apply it.</summary>
+        public static void PollPeriod(string ms)
+        {
+            TextBox box = Control<TextBox>("txt_auto_read_proqty_time");
+            Ui(() => { box.Text = ms; typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.D0) }); });
+            Assert.True(WaitUntil(() => UtilParam.AUTO_READ_PROQTY_TIME == int.Parse(ms)));
+        }
+
+        /// <summary>
+        /// The input reads (function 4) that the traffic log (显示采集) shows in 2 s at a 400 ms poll
+        /// period; the period is then set back to 10 ms.
+        /// </summary>
+        public static int InputReadsIn2sAt400ms()
+        {
+            try
+            {
+                PollPeriod("400");
+                Ui(() => Control<CheckBox>("cb_show_get_t_lang").Checked = true);
+                Click(Control<Button>("btn_clear_debug_rec_lang"));
+                Thread.Sleep(2000);
+                return Regex.Matches(Ui(() => Control<Control>("rt_debug_rec").Text), @"TX:=\s*0?1 0?4 ").Count;
+            }
+            finally
+            {
+                Ui(() => Control<CheckBox>("cb_show_get_t_lang").Checked = false);
+                PollPeriod("10");
+            }
         }
 
         /// <summary>Text of the main window's status line.</summary>
