@@ -7,9 +7,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
     /// A plotting rectangle with its axes. The areas of a chart are stacked top to bottom, each
     /// as tall as the others.
     /// </summary>
-    public class ChartArea
+    public class ChartArea : ChartNamedElement
     {
-        private string name = "";
         private Color backColor = Color.Empty;
         private Color borderColor = Color.Black;
 
@@ -20,14 +19,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
             AxisY2 = new Axis(this);
             CursorX = new Cursor();
             CursorY = new Cursor();
-        }
-
-        internal Chart Owner { get; set; }
-
-        public string Name
-        {
-            get { return name; }
-            set { name = value ?? ""; Changed(); }
         }
 
         /// <summary>
@@ -72,15 +63,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         /// Kept for the callers only; no cursor is drawn.
         /// </summary>
         public Cursor CursorY { get; private set; }
-
-        internal void Changed()
-        {
-            Chart chart = Owner;
-            if (chart != null)
-            {
-                chart.RequestRepaint();
-            }
-        }
     }
 
     /// <summary>

@@ -4,11 +4,37 @@ using System.Collections.Generic;
 namespace System.Windows.Forms.DataVisualization.Charting
 {
     /// <summary>
+    /// A chart area, series or legend: its name, and the chart it belongs to, which every change
+    /// repaints.
+    /// </summary>
+    public abstract class ChartNamedElement
+    {
+        private string name = "";
+
+        internal Chart Owner { get; set; }
+
+        public string Name
+        {
+            get { return name; }
+            set { name = value ?? ""; Changed(); }
+        }
+
+        internal void Changed()
+        {
+            Chart chart = Owner;
+            if (chart != null)
+            {
+                chart.RequestRepaint();
+            }
+        }
+    }
+
+    /// <summary>
     /// A list of chart areas, series or legends, reached by index or by name. Every change
     /// repaints the owning chart. Access is locked, so painting can take a copy while another
     /// thread changes the list.
     /// </summary>
-    public abstract class ChartNamedElementCollection<T> where T : class
+    public abstract class ChartNamedElementCollection<T> where T : ChartNamedElement
     {
         private readonly List<T> items = new List<T>();
         private readonly Chart chart;
@@ -17,10 +43,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             this.chart = chart;
         }
-
-        internal abstract string NameOf(T item);
-
-        internal abstract void SetOwner(T item, Chart owner);
 
         public int Count
         {
@@ -58,7 +80,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 items.Add(item);
             }
-            SetOwner(item, chart);
+            item.Owner = chart;
             chart.RequestRepaint();
         }
 
@@ -70,7 +92,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 item = items[index];
                 items.RemoveAt(index);
             }
-            SetOwner(item, null);
+            item.Owner = null;
             chart.RequestRepaint();
         }
 
@@ -83,7 +105,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             }
             foreach (T item in old)
             {
-                SetOwner(item, null);
+                item.Owner = null;
             }
             chart.RequestRepaint();
         }
@@ -94,7 +116,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 foreach (T item in items)
                 {
-                    if (NameOf(item) == name)
+                    if (item.Name == name)
                     {
                         return item;
                     }
@@ -117,16 +139,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         internal ChartAreaCollection(Chart chart) : base(chart)
         {
         }
-
-        internal override string NameOf(ChartArea item)
-        {
-            return item.Name;
-        }
-
-        internal override void SetOwner(ChartArea item, Chart owner)
-        {
-            item.Owner = owner;
-        }
     }
 
     public class SeriesCollection : ChartNamedElementCollection<Series>
@@ -134,32 +146,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
         internal SeriesCollection(Chart chart) : base(chart)
         {
         }
-
-        internal override string NameOf(Series item)
-        {
-            return item.Name;
-        }
-
-        internal override void SetOwner(Series item, Chart owner)
-        {
-            item.Owner = owner;
-        }
     }
 
     public class LegendCollection : ChartNamedElementCollection<Legend>
     {
         internal LegendCollection(Chart chart) : base(chart)
         {
-        }
-
-        internal override string NameOf(Legend item)
-        {
-            return item.Name;
-        }
-
-        internal override void SetOwner(Legend item, Chart owner)
-        {
-            item.Owner = owner;
         }
     }
 }

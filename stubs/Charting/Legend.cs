@@ -7,20 +7,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
     /// A box at the right edge of the chart that lists the enabled series shown in it, each as a
     /// colour swatch and its name, under an optional title.
     /// </summary>
-    public class Legend
+    public class Legend : ChartNamedElement
     {
-        private string name = "";
         private bool enabled = true;
         private string title = "";
         private Color backColor = Color.Empty;
-
-        internal Chart Owner { get; set; }
-
-        public string Name
-        {
-            get { return name; }
-            set { name = value ?? ""; Changed(); }
-        }
 
         public bool Enabled
         {
@@ -52,14 +43,5 @@ namespace System.Windows.Forms.DataVisualization.Charting
         /// Kept for the designer code only; the text is not refitted.
         /// </summary>
         public int AutoFitMinFontSize { get; set; }
-
-        private void Changed()
-        {
-            Chart chart = Owner;
-            if (chart != null)
-            {
-                chart.RequestRepaint();
-            }
-        }
     }
 }

@@ -9,9 +9,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
     /// One line of points, drawn in the chart area named by ChartArea and listed in the legend
     /// named by Legend (the first area or legend when the name matches none).
     /// </summary>
-    public class Series
+    public class Series : ChartNamedElement
     {
-        private string name = "";
         private string chartArea = "";
         private string legend = "";
         private SeriesChartType chartType = SeriesChartType.Line;
@@ -28,14 +27,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Series()
         {
             Points = new DataPointCollection(this);
-        }
-
-        internal Chart Owner { get; set; }
-
-        public string Name
-        {
-            get { return name; }
-            set { name = value ?? ""; Changed(); }
         }
 
         public string ChartArea
@@ -139,15 +130,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
 
         public DataPointCollection Points { get; private set; }
-
-        internal void Changed()
-        {
-            Chart chart = Owner;
-            if (chart != null)
-            {
-                chart.RequestRepaint();
-            }
-        }
     }
 
     /// <summary>
