@@ -626,8 +626,6 @@ namespace DAM_pro
                             }
                         }
 
-                        // The file name comes from Util.getTimeFile2(). If two files are created
-                        // with the same time text, FileMode.Create overwrites the earlier one.
                         real_file_url = Path.Combine(UtilParam.SAVE_FILE_URL, Util.getTimeFile2() + ".csv");
                         fs = new FileStream(real_file_url, FileMode.Create, FileAccess.Write);
                         // The GB2312 encoding keeps the Chinese header text readable in tools that

@@ -678,8 +678,8 @@ namespace DAM_pro
                 case 0:
                     {
                         // Hyphens replace colons and slashes so the text can be used in a file
-                        // name.
-                        string time = DateTime.Now.AddHours(0).ToString("yyyy-MM-dd HH-mm-ss");
+                        // name; the milliseconds keep apart files started in the same second.
+                        string time = DateTime.Now.AddHours(0).ToString("yyyy-MM-dd HH-mm-ss-fff");
                         return time;
                     }
                 default:

@@ -27,14 +27,14 @@ namespace DAM_pro.Tests
             return UiHost.Open<Record_Frm>(() => UiHost.Click(UiHost.Control<Button>("btn_save_rec_lang")));
         }
 
-        /// <summary>实时保存 into folder for a moment, then stops; returns the CSV files written.</summary>
-        public static string[] Record(Record_Frm rec, string folder)
+        /// <summary>实时保存 into folder for a moment, so many rows per file, then stops; returns the CSV files written.</summary>
+        public static string[] Record(Record_Frm rec, string folder, string rowsPerFile = "50000")
         {
             UiHost.Click(UiHost.Get<Button>(rec, "btn_save"));
             rec.Invoke((Action)(() =>
             {
                 UiHost.Get<TextBox>(rec, "txt_save_set_url").Text = folder;
-                UiHost.Get<TextBox>(rec, "txt_save_set_record_qty").Text = "50000";
+                UiHost.Get<TextBox>(rec, "txt_save_set_record_qty").Text = rowsPerFile;
             }));
             UiHost.Click(UiHost.Get<Button>(rec, "btn_save_set_confirm"));
             Thread.Sleep(1500);

@@ -59,7 +59,7 @@ namespace DAM_pro.Tests
         }
 
         [Fact]
-        public void J30_real_time_save_writes_the_headers_and_the_stand_in_values_in_the_chosen_folder()
+        public void J30_real_time_save_writes_the_headers_and_the_stand_in_values_in_the_chosen_folder_and_keeps_every_row_across_files()
         {
             string folder = NewFolder();
             using (DeviceHost.StartTcp(0))
@@ -73,6 +73,15 @@ namespace DAM_pro.Tests
                     Assert.StartsWith("序号,时间标识,CH1", lines[1]);
                     Assert.True(lines.Length > 20, "only " + lines.Length + " lines");
                     Assert.Matches("^1,=\\(\"\\d{4}/\\d\\d/\\d\\d \\d\\d:\\d\\d:\\d\\d\\.\\d{3}\"\\),0.5,1,1.5,2,2.5,3,3.5,4$", lines[2]);
+
+                    // Five rows per file turn files over several times a second; together they
+                    // keep every row from ID 1 on (ID 0 is not written).
+                    string few = Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(folder), "few")).FullName;
+                    string[] files = Record(rec, few, "5");
+                    Assert.True(files.Length > 3, files.Length + " files");
+                    int[] ids = files.SelectMany(f => File.ReadAllLines(f, Encoding.GetEncoding("GB2312")).Skip(2))
+                        .Select(l => int.Parse(l.Split(',')[0])).OrderBy(id => id).ToArray();
+                    Assert.Equal(Enumerable.Range(1, ids.Length), ids);
                 }
                 finally
                 {
