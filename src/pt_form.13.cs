@@ -70,7 +70,12 @@ namespace DAM_pro
         {
             try
             {
-                System.Diagnostics.Process.Start("https://www.vendor-site.example/");
+                string url = "https://www.vendor-site.example/";
+                // Mono hands no address to the desktop's opener, so on Linux xdg-open gets it.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    System.Diagnostics.Process.Start("xdg-open", url);
+                else
+                    System.Diagnostics.Process.Start(url);
             }
             catch (Exception)
             {
@@ -265,7 +270,12 @@ namespace DAM_pro
         {
             try
             {
-                System.Diagnostics.Process.Start("http://203.0.113.10/download/user/vendor/AN/DAM/DAM5x03D/");
+                string url = "http://203.0.113.10/download/user/vendor/AN/DAM/DAM5x03D/";
+                // Mono hands no address to the desktop's opener, so on Linux xdg-open gets it.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    System.Diagnostics.Process.Start("xdg-open", url);
+                else
+                    System.Diagnostics.Process.Start(url);
             }
             catch (Exception)
             {

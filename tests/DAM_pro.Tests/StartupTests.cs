@@ -51,16 +51,43 @@ namespace DAM_pro.Tests
         }
 
         [Fact]
-        public void Website_and_manual_menu_items_hand_their_address_to_the_system()
+        public void Website_and_manual_menu_items_hand_their_address_to_xdg_open_and_show_a_failure_without_it()
         {
-            // Mono 6.8 here hands no URL to a browser: Process.Start throws, and each item
-            // then shows the program's own message instead of failing.
+            // An xdg-open of the test's own, first on PATH, only notes the address it is given.
+            string dir = Path.Combine(Path.GetTempPath(), "dam_open_" + Guid.NewGuid().ToString("N"));
+            string opener = Path.Combine(dir, "xdg-open"), log = Path.Combine(dir, "opened");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(opener, "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + opener).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
             string failed = LocalizationManager.GetString("form1_打开失败_4a9bb1_lang");
-            foreach (string item in new[] { "tsm_url_website_lang", "tsm_use_manaul_lang" })
+            string[] items = { "tsm_url_website_lang", "tsm_use_manaul_lang" };
+            try
             {
-                UiHost.Ui(() => UiHost.Control<Label>("lb_status").Text = "");
-                UiHost.Click(UiHost.Control<ToolStripMenuItem>(item));
-                Assert.True(UiHost.WaitUntil(() => UiHost.Status == failed), item + ": " + UiHost.Status);
+                Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+                for (int i = 0; i < items.Length; i++)
+                {
+                    UiHost.Ui(() => UiHost.Control<Label>("lb_status").Text = "");
+                    UiHost.Click(UiHost.Control<ToolStripMenuItem>(items[i]));
+                    Assert.True(UiHost.WaitUntil(() => File.Exists(log) && File.ReadAllLines(log).Length == i + 1), items[i] + " handed nothing over");
+                    Assert.NotEqual(failed, UiHost.Status);
+                }
+                Assert.Equal(new[] { "https://www.vendor-site.example/", "http://203.0.113.10/download/user/vendor/AN/DAM/DAM5x03D/" }, File.ReadAllLines(log));
+
+                // With no opener to start, each item shows the program's own message.
+                Environment.SetEnvironmentVariable("PATH", dir);
+                File.Delete(opener);
+                foreach (string item in items)
+                {
+                    UiHost.Ui(() => UiHost.Control<Label>("lb_status").Text = "");
+                    UiHost.Click(UiHost.Control<ToolStripMenuItem>(item));
+                    Assert.True(UiHost.WaitUntil(() => UiHost.Status == failed), item + ": " + UiHost.Status);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(dir, true);
             }
         }
 
