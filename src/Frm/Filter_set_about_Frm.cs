@@ -87,24 +87,24 @@ namespace DAM_pro
             this.SuspendLayout();
             // Introduction and range, then one column per factor (caption, figure, comment), then
             // the summary.
-            this.Filter_set_about_Frm_textBox1_lang = HelpText("Filter_set_about_Frm_textBox1_lang", 15, 12, 900, 50, 0);
-            this.Filter_set_about_Frm_textBox8_lang = HelpText("Filter_set_about_Frm_textBox8_lang", 15, 66, 900, 24, 1);
-            this.Filter_set_about_Frm_textBox2_lang = HelpText("Filter_set_about_Frm_textBox2_lang", 15, 96, 290, 44, 2);
-            this.Filter_set_about_Frm_textBox3_lang = HelpText("Filter_set_about_Frm_textBox3_lang", 320, 96, 290, 44, 3);
-            this.Filter_set_about_Frm_textBox5_lang = HelpText("Filter_set_about_Frm_textBox5_lang", 625, 96, 290, 44, 4);
-            this.pictureBox1 = Figure("pictureBox1", 15, 144);
-            this.pictureBox2 = Figure("pictureBox2", 320, 144);
-            this.pictureBox3 = Figure("pictureBox3", 625, 144);
-            this.Filter_set_about_Frm_textBox4_lang = HelpText("Filter_set_about_Frm_textBox4_lang", 320, 246, 290, 50, 5);
-            this.Filter_set_about_Frm_textBox7_lang = HelpText("Filter_set_about_Frm_textBox7_lang", 625, 246, 290, 50, 6);
-            this.Filter_set_about_Frm_textBox6_lang = HelpText("Filter_set_about_Frm_textBox6_lang", 15, 302, 900, 64, 7);
+            this.Filter_set_about_Frm_textBox1_lang = HelpText("Filter_set_about_Frm_textBox1_lang", 15, 12, 900, 54, 0);
+            this.Filter_set_about_Frm_textBox8_lang = HelpText("Filter_set_about_Frm_textBox8_lang", 15, 70, 900, 24, 1);
+            this.Filter_set_about_Frm_textBox2_lang = HelpText("Filter_set_about_Frm_textBox2_lang", 15, 98, 290, 54, 2);
+            this.Filter_set_about_Frm_textBox3_lang = HelpText("Filter_set_about_Frm_textBox3_lang", 320, 98, 290, 54, 3);
+            this.Filter_set_about_Frm_textBox5_lang = HelpText("Filter_set_about_Frm_textBox5_lang", 625, 98, 290, 54, 4);
+            this.pictureBox1 = Figure("pictureBox1", 15, 156);
+            this.pictureBox2 = Figure("pictureBox2", 320, 156);
+            this.pictureBox3 = Figure("pictureBox3", 625, 156);
+            this.Filter_set_about_Frm_textBox4_lang = HelpText("Filter_set_about_Frm_textBox4_lang", 320, 258, 290, 54, 5);
+            this.Filter_set_about_Frm_textBox7_lang = HelpText("Filter_set_about_Frm_textBox7_lang", 625, 258, 290, 54, 6);
+            this.Filter_set_about_Frm_textBox6_lang = HelpText("Filter_set_about_Frm_textBox6_lang", 15, 316, 900, 72, 7);
             // 
             // Filter_set_about_Frm
             // 
             this.AutoScaleDimensions = new SizeF(7F, 17F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = SystemColors.ControlLightLight;
-            this.ClientSize = new Size(930, 376);
+            this.ClientSize = new Size(930, 398);
             this.Controls.Add(this.Filter_set_about_Frm_textBox1_lang);
             this.Controls.Add(this.Filter_set_about_Frm_textBox8_lang);
             this.Controls.Add(this.Filter_set_about_Frm_textBox2_lang);
