@@ -70,17 +70,24 @@ namespace DAM_pro
         {
             try
             {
-                string url = "https://www.vendor-site.example/";
-                // Mono hands no address to the desktop's opener, so on Linux xdg-open gets it.
-                if (Environment.OSVersion.Platform == PlatformID.Unix)
-                    System.Diagnostics.Process.Start("xdg-open", url);
-                else
-                    System.Diagnostics.Process.Start(url);
+                open_url_m("https://www.vendor-site.example/");
             }
             catch (Exception)
             {
                 write_lb_status(LocalizationManager.GetString("form1_打开失败_4a9bb1_lang"), Color.Red);
             }
+        }
+
+        /// <summary>
+        /// Hands an address to the browser. Mono hands none to the desktop's opener, so on Linux
+        /// xdg-open gets it. Throws when no opener can be started.
+        /// </summary>
+        private static void open_url_m(string url)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", url);
+            else
+                System.Diagnostics.Process.Start(url);
         }
 
         private void tsm_about_Click(object sender, EventArgs e)
@@ -270,12 +277,7 @@ namespace DAM_pro
         {
             try
             {
-                string url = "http://203.0.113.10/download/user/vendor/AN/DAM/DAM5x03D/";
-                // Mono hands no address to the desktop's opener, so on Linux xdg-open gets it.
-                if (Environment.OSVersion.Platform == PlatformID.Unix)
-                    System.Diagnostics.Process.Start("xdg-open", url);
-                else
-                    System.Diagnostics.Process.Start(url);
+                open_url_m("http://203.0.113.10/download/user/vendor/AN/DAM/DAM5x03D/");
             }
             catch (Exception)
             {
