@@ -219,8 +219,9 @@ namespace DAM_pro
         {
             // Spaces are stripped first so "12 AB" and "12AB" parse alike.
             hexString = hexString.Replace(" ", "");
+            // An odd last digit is a byte of its own: "ABC" gives 0xAB, 0x0C.
             if ((hexString.Length % 2) != 0)
-                hexString += " ";
+                hexString = hexString.Insert(hexString.Length - 1, "0");
             byte[] returnBytes = new byte[hexString.Length / 2];
             for (int i = 0; i < returnBytes.Length; i++)
                 returnBytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);
@@ -305,9 +306,9 @@ namespace DAM_pro
             string str = "";
             for (int i = 0; i < bytes.Length; i++)
             {
-                // "{0:X}" has no width, so bytes below 0x10 come out as one digit and the string
-                // cannot be split back into pairs.
-                str += string.Format("{0:X}", bytes[i]);
+                // "{0:X2}" pads each byte to two digits, so the string can be split back into
+                // pairs.
+                str += string.Format("{0:X2}", bytes[i]);
                 if (fenge && (i != bytes.Length - 1)) { str += string.Format("{0}", ","); }
             }
             return str.ToLower();
