@@ -704,11 +704,18 @@ namespace DAM_pro.Frm
             {
                 // On an exception the icon is still re-enabled; otherwise it would stay disabled
                 // for the life of the dialog.
-                write_lb_status(LocalizationManager.GetString("OtherFrm_msg_get_error_lang"), Color.Red);
-                this.Invoke(new EventHandler(delegate ///////////////////跨线程访问窗体ui元素(1)
+                try
                 {
-                    pictureBox_reflash.Enabled = true;
-                }));
+                    write_lb_status(LocalizationManager.GetString("OtherFrm_msg_get_error_lang"), Color.Red);
+                    this.Invoke(new EventHandler(delegate ///////////////////跨线程访问窗体ui元素(1)
+                    {
+                        pictureBox_reflash.Enabled = true;
+                    }));
+                }
+                catch (Exception)
+                {
+                    // The form may already be closed and disposed; there is nothing left to update.
+                }
             }
         }
 
@@ -771,11 +778,18 @@ namespace DAM_pro.Frm
             }
             catch (Exception)
             {
-                write_lb_status(LocalizationManager.GetString("OtherFrm_msg_operate_fail_lang"), Color.Red);
-                this.Invoke(new EventHandler(delegate ///////////////////跨线程访问窗体ui元素(1)
+                try
                 {
-                    btn_getP_status.Enabled = true;
-                }));
+                    write_lb_status(LocalizationManager.GetString("OtherFrm_msg_operate_fail_lang"), Color.Red);
+                    this.Invoke(new EventHandler(delegate ///////////////////跨线程访问窗体ui元素(1)
+                    {
+                        btn_getP_status.Enabled = true;
+                    }));
+                }
+                catch (Exception)
+                {
+                    // The form may already be closed and disposed; there is nothing left to update.
+                }
             }
         }
 
