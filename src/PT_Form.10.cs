@@ -125,6 +125,7 @@ namespace DAM_pro
                     int databit = 0;
                     int checkbit = 0;
                     int stopbit = 0;
+                    bool cfg_parse_ok = true;
                     this.Invoke(new EventHandler(delegate
                     {
 
@@ -133,7 +134,7 @@ namespace DAM_pro
                             slave_set_val = Convert.ToInt32(tx_slave_set.Text);
                             // The baud rate is sent divided by 100 so that it fits one register;
                             // for example, 115200 becomes 1152. If any parse in this block throws,
-                            // the fields after it keep their 0 defaults and are still sent.
+                            // nothing is sent.
                             baud_set = Convert.ToInt32(com_baudrate_set.Text) / 100;
                             databit = Convert.ToInt32(cm_databit_set.Text);
                             checkbit = UtilParam.PARRITY_ARR[cm_p_set.SelectedIndex];
@@ -141,7 +142,7 @@ namespace DAM_pro
                         }
                         catch (Exception)
                         {
-
+                            cfg_parse_ok = false;
                         }
                         
 
@@ -150,6 +151,13 @@ namespace DAM_pro
                     
 
 
+
+                    if (!cfg_parse_ok)
+                    {
+                        write_lb_status(LocalizationManager.GetString("lb_status_set_device_failed"), Color.Red);
+                        Thread.Sleep(300);
+                        return 0;
+                    }
 
                     byte[] message = new byte[UtilParam.MB_BOARD_INFO_WRITE_REG_NUM * 2];
 
@@ -619,7 +627,9 @@ namespace DAM_pro
                         }
 
                     }));
-                    UInt16 out_min_val = (UInt16)(double.Parse(min_out_val_str) * 1000);
+                    double out_min_d;
+                    double.TryParse(min_out_val_str, out out_min_d);
+                    UInt16 out_min_val = (UInt16)(out_min_d * 1000);
                     // The registers are sent high byte first. For example, a start address of 300
                     // becomes 0x01, 0x2C.
                     message[0] = (byte)(auto_upload_start_addr >> 8);
