@@ -343,8 +343,9 @@ namespace DAM_pro
                 FileStream fs1 = new FileStream(pFileObh, FileMode.Create, FileAccess.Write);
                 StreamWriter sw = new StreamWriter(fs1);
                 sw.Write(by1);//开始写入值
-                sw.Close();
+                sw.Flush();
                 fs1.Flush();
+                sw.Close();
                 fs1.Close();
             }
             else
@@ -840,11 +841,10 @@ namespace DAM_pro
                 return;
             }
 
-            // int.Parse throws on text that is not a number, and this is outside any try, so bad
-            // input ends the handler with an exception; negative values are not rejected by either
-            // check.
-            int start_addr = int.Parse(auto_upload_start_addr);
-            if (start_addr > 65535)
+            // Text that is not a number is refused with the out-of-range message; negative values
+            // are not rejected by either check.
+            int start_addr;
+            if (!int.TryParse(auto_upload_start_addr, out start_addr) || start_addr > 65535)
             {
                 DAM_pro.entity.Lb_status lb = new DAM_pro.entity.Lb_status();
                 lb.color = Color.Red;
@@ -853,10 +853,10 @@ namespace DAM_pro
                 show_lb_status_thread(lb);
                 return;
             }
-            int cnt_t = int.Parse(auto_upload_cnt);
+            int cnt_t;
             // The count limit is 125; for upload types 1 and 2 the count must also be even, e.g.
             // 10 is accepted and 11 is refused.
-            if (cnt_t > 125)
+            if (!int.TryParse(auto_upload_cnt, out cnt_t) || cnt_t > 125)
             {
                 DAM_pro.entity.Lb_status lb = new DAM_pro.entity.Lb_status();
                 lb.color = Color.Red;
