@@ -21,6 +21,8 @@ namespace DAM_pro
         public int write_dev_tcouple(out string returnval, int write_val)
         {
             returnval = "";
+            bool owns_lock = false;
+            bool acq_stopped = false;
 
             try
             {
@@ -35,6 +37,8 @@ namespace DAM_pro
                     returnval = LocalizationManager.GetString("form1_工作中请稍后重试_c5ad58_lang");
                     return -1;
                 }
+                UtilParam.is_working = 1;
+                owns_lock = true;
 
                 // 1. 停止后台数据采集线程
                 UtilParam.GET_BY_IS_STOP = 0;
@@ -49,6 +53,7 @@ namespace DAM_pro
                     returnval = LocalizationManager.GetString("form1_工作中请稍后重试_c5ad58_lang");
                     return -1;
                 }
+                acq_stopped = true;
 
                 // 2. 获取从机地址
                 int txt_slave_temp = 0;
@@ -177,16 +182,23 @@ namespace DAM_pro
             }
             finally
             {
-                UtilParam.getDataStutus = 0;
-                UtilParam.GET_BY_IS_STOP = 1;
+                if (owns_lock)
+                {
+                    UtilParam.getDataStutus = 0;
+                    UtilParam.GET_BY_IS_STOP = 1;
 
-                // 5. 恢复后台数据采集线程
-                get_by_my_thread = new System.Threading.Thread(this.get_by_my);
-                // 将 get_by_my_thread 设置为后台线程
-                get_by_my_thread.IsBackground = true;
-                // 将 get_by_my_thread 优先级调整为最高
-                get_by_my_thread.Priority = ThreadPriority.Highest;
-                get_by_my_thread.Start();
+                    if (acq_stopped)
+                    {
+                        // 5. 恢复后台数据采集线程
+                        get_by_my_thread = new System.Threading.Thread(this.get_by_my);
+                        // 将 get_by_my_thread 设置为后台线程
+                        get_by_my_thread.IsBackground = true;
+                        // 将 get_by_my_thread 优先级调整为最高
+                        get_by_my_thread.Priority = ThreadPriority.Highest;
+                        get_by_my_thread.Start();
+                    }
+                    UtilParam.is_working = 0;
+                }
             }
         }
 
