@@ -241,6 +241,8 @@ namespace DAM_pro
                 {
                     lb_status.Text = LocalizationManager.GetString("lb_status_input_ip");
                     lb_status.ForeColor = Color.Red;
+                    UtilParam.BACK_RESULT = 0;
+                    return;
                 }
                 else
                 {
@@ -644,6 +646,8 @@ namespace DAM_pro
                 {
 
                 }
+                if (DMChangeKVal.keyValuePairs.Count == 0)
+                {
                 DMChangeKVal.keyValuePairs.Clear();
                 DMChangeKVal.keyValuePairs.Add("±0.5V", 0.03051758);
                 DMChangeKVal.keyValuePairs.Add("±1V", 0.06103516);
@@ -655,6 +659,9 @@ namespace DAM_pro
                 DMChangeKVal.keyValuePairs.Add("±5mA", 0.30517582);
                 DMChangeKVal.keyValuePairs.Add("±10mA", 0.61035164);
                 DMChangeKVal.keyValuePairs.Add("±20mA", 1.22070327);
+                }
+                if (DMChangeKVal.keyValuePairs_32.Count == 0)
+                {
                 DMChangeKVal.keyValuePairs_32.Clear();
                 DMChangeKVal.keyValuePairs_32.Add("±0.5V", 0.0000596);
                 DMChangeKVal.keyValuePairs_32.Add("±1V", 0.00011921);
@@ -666,6 +673,7 @@ namespace DAM_pro
                 DMChangeKVal.keyValuePairs_32.Add("±5mA", 0.00059605);
                 DMChangeKVal.keyValuePairs_32.Add("±10mA", 0.00119209);
                 DMChangeKVal.keyValuePairs_32.Add("±20mA", 0.00238419);
+                }
                 try
                 {
 
