@@ -769,8 +769,8 @@ namespace DAM_pro
             {
                 // The background receiver is paused for the duration of this call and this loop
                 // reads the port itself; if both read at once the bytes of one reply would be
-                // split between them. It is re-enabled only on the normal path below, not in the
-                // catch block.
+                // split between them. It is re-enabled on the normal path below and in the catch
+                // block.
                 UtilParam.is_use_rev_thread = false;
                 uint calLength = reg_num * 2 + 5;
                 send_data_[0] = device_addr;
@@ -870,6 +870,7 @@ namespace DAM_pro
             }
             catch (Exception e)
             {
+                UtilParam.is_use_rev_thread = true;
                 // A ThreadAbortException from close_get_by_my_thread is recognised either by its
                 // localized message or by its HResult; in that case the status line is left
                 // unchanged and 0 is returned.
