@@ -549,7 +549,7 @@ namespace DAM_pro
                 try
                 {
                     // With a zero timeout Poll returns at once. A readable socket can mean data is
-                    // waiting or that the peer closed, so a one-byte send is used to tell them
+                    // waiting or that the peer closed, so a one-byte peek is used to tell them
                     // apart.
                     if (client.Client.Poll(0, SelectMode.SelectRead))
                     {
@@ -557,7 +557,7 @@ namespace DAM_pro
 
                         byte[] buff = new byte[1]; //测试字节
 
-                        int n = client.Client.Send(buff);//大于0说明还在连接，等于0说明已经被关闭                                        
+                        int n = client.Client.Receive(buff, SocketFlags.Peek);//大于0说明还在连接，等于0说明已经被关闭                                        
                         if (n == 0)
                         {
                             Console.WriteLine("连接断开");
