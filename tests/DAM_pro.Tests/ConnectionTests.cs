@@ -111,6 +111,16 @@ namespace DAM_pro.Tests
                         }
                     }
                 }
+
+                // UDP with no local address is refused, and the link stays closed.
+                DeviceHost.Disconnect();
+                using (StatusLog status = new StatusLog())
+                {
+                    UiHost.Ui(() => UiHost.Control<Control>("com_net_local_addr").Text = "");
+                    Click("btn_con");
+                    status.Wait(L("lb_status_input_ip"));
+                }
+                Assert.Equal(0, UtilParam.CONSTATUS);
             }
             finally
             {
@@ -128,6 +138,22 @@ namespace DAM_pro.Tests
             {
                 DeviceHost.ConnectSerial(port, "1");
                 status.WaitRead();
+
+                // J5 refuses an upload start address that is no number, and an emptied baud box
+                // writes nothing to the device.
+                string start = Text("txt_auto_upload_start_addr");
+                UiHost.Ui(() => UiHost.Control<Control>("txt_auto_upload_start_addr").Text = "x");
+                Click("update_baudrate_btn_lang");
+                status.Wait(L("lb_status_upload_start_addr_out_range"));
+                UiHost.Ui(() =>
+                {
+                    UiHost.Control<Control>("txt_auto_upload_start_addr").Text = start;
+                    UiHost.Control<ComboBox>("com_baudrate_set").Text = "";
+                });
+                Click("update_baudrate_btn_lang");
+                status.Wait(L("lb_status_set_failed"));
+                Assert.Equal(new ushort[] { 1, 0, 96, 8, 0, 1 }, DeviceHost.ReadHolding(udp, 1, 256, 6));
+                Assert.True(UiHost.WaitUntil(() => UtilParam.is_working == 0));
 
                 // J5: new address and baud, 保存设置.
                 UiHost.Ui(() =>

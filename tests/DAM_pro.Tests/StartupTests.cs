@@ -147,6 +147,7 @@ namespace DAM_pro.Tests
                 SaveSet saveSet = (SaveSet)Util.BytesToObject(Hex(File.ReadAllText(ob).Trim()));
                 saveSet.resv_3 = "True,False,2";
                 saveSet.resv_6 = "en";
+                saveSet.resv_1 = "1,2,3,4,5,6,7,8,9";   // the DM conversion coefficients, ±0.5V to ±20mA
                 byte[] bytes = Util.ObjectToBytes(saveSet);
                 File.WriteAllText(ob, Util.ByteToHexStr(bytes, bytes.Length));
 
@@ -162,6 +163,7 @@ namespace DAM_pro.Tests
                 saveSet = (SaveSet)Util.BytesToObject(Hex(File.ReadAllText(ob).Trim()));
                 Assert.Equal("True,False,2", saveSet.resv_3);
                 Assert.Equal("en", saveSet.resv_6);
+                Assert.Equal("1,2,3,4,5,6,7,8,9", saveSet.resv_1);
             }
         }
 
