@@ -8,7 +8,7 @@ using Xunit;
 namespace DAM_pro.Tests
 {
     /// <summary>
-    /// J9-J18: live inputs, custom quantities, DM settings and outputs, driven through the main
+    /// Live inputs, custom quantities, DM settings and outputs, driven through the main
     /// window against the stand-in; the stand-in's registers are checked over its own UDP port.
     /// </summary>
     public class AcquisitionTests
@@ -53,7 +53,7 @@ namespace DAM_pro.Tests
         [InlineData("DAM-5883D-+-10V", "txt_passage_", "_temperature", "1.5,-2.5,3.7")]   // the same, raw offset by 30000
         [InlineData("DAM-5F04D-+-10V", "txt_passage_", "_temperature", "1.5,-2.5,3.7")]   // DM: 16-bit, 32-bit, float
         [InlineData("DAM-T118D", "txt_chl_", "_pt100_val", "21.5,-3.5,37.2")]            // new-style RTD: 16-bit, float
-        public void J9_each_data_type_shows_the_device_values_at_the_typed_poll_period(string model, string prefix, string suffix, string values)
+        public void Each_data_type_shows_the_device_values_at_the_typed_poll_period(string model, string prefix, string suffix, string values)
         {
             double[] want = Parse(values);
             using (DeviceHost.StartRead(out _, "--model", model, "--values", values))
@@ -74,7 +74,7 @@ namespace DAM_pro.Tests
         }
 
         [Fact]
-        public void J10_channel_name_unit_and_kb_change_the_shown_value_and_labels_until_restored()
+        public void Channel_name_unit_and_kb_change_the_shown_value_and_labels_until_restored()
         {
             using (DeviceHost.StartRead(out _, "--values", "1.5,2.5"))
             {
@@ -112,7 +112,7 @@ namespace DAM_pro.Tests
         }
 
         [Fact]
-        public void J12_AI_rate_is_read_from_and_written_to_register_348()
+        public void AI_rate_is_read_from_and_written_to_register_348()
         {
             using (DeviceHost.StartRead(out int udp, "--model", "DAM-5F04D-+-10V"))
             {
@@ -129,7 +129,7 @@ namespace DAM_pro.Tests
         }
 
         [Fact]
-        public void J13_polarity_per_channel_is_read_from_and_written_to_registers_349_on()
+        public void Polarity_per_channel_is_read_from_and_written_to_registers_349_on()
         {
             using (DeviceHost.StartRead(out int udp, "--model", "DAM-5F04D-+-10V"))
             {
@@ -148,7 +148,7 @@ namespace DAM_pro.Tests
         }
 
         [Fact]
-        public void J14_DM_conversion_coefficients_are_shown_and_keep_the_readings()
+        public void DM_conversion_coefficients_are_shown_and_keep_the_readings()
         {
             using (DeviceHost.StartRead(out _, "--model", "DAM-5F04D-+-10V", "--values", "1.5,-2.5"))
             {
@@ -167,7 +167,7 @@ namespace DAM_pro.Tests
         [InlineData("DAM-5883D-10V", 0)]
         [InlineData("DAM-5845D-20mA", 0)]
         [InlineData("DAM-5883D-+-10V", 30000)]
-        public void J16_one_output_set_by_its_label_or_Enter_lands_in_register_0x50_plus_channel(string model, int offset)
+        public void One_output_set_by_its_label_or_Enter_lands_in_register_0x50_plus_channel(string model, int offset)
         {
             using (DeviceHost.StartRead(out int udp, "--model", model))
             {
@@ -190,7 +190,7 @@ namespace DAM_pro.Tests
         [InlineData("DAM-5883D-10V", 8, 0)]
         [InlineData("DAM-5845D-20mA", 4, 0)]
         [InlineData("DAM-5883D-+-10V", 8, 30000)]
-        public void J18_set_all_writes_every_output_register(string model, int outputs, int offset)
+        public void Set_all_writes_every_output_register(string model, int outputs, int offset)
         {
             using (DeviceHost.StartRead(out int udp, "--model", model))
             {

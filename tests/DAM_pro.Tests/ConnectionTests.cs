@@ -6,8 +6,8 @@ using Xunit;
 namespace DAM_pro.Tests
 {
     /// <summary>
-    /// Connecting (J1, J2), device information (J4), saving parameters (J5), reboot (J7), factory
-    /// reset (J8) and the traffic log (J25), driven through the main window against the stand-in.
+    /// Connecting, device information, saving parameters, reboot, factory reset and the traffic
+    /// log, driven through the main window against the stand-in.
     /// </summary>
     public class ConnectionTests
     {
@@ -28,7 +28,7 @@ namespace DAM_pro.Tests
                 DeviceHost.ConnectSerial(port, "3");
                 status.WaitRead();
                 Assert.Equal(L("form1_关闭串口_32ed06_lang"), Text("btn_con"));
-                // J4: identity and settings as the stand-in holds them.
+                // Identity and settings as the stand-in holds them.
                 Assert.Equal("ZALDETEC-DAM-5883D-10V", Text("txt_series"));
                 Assert.Equal("V1.2(20250115)", Text("txt_soft_ver"));
                 Assert.Equal("V1.0", Text("tb_firm_modelnumber"));
@@ -38,7 +38,7 @@ namespace DAM_pro.Tests
                 Assert.Equal("8", Text("cm_databit_set"));
                 Assert.Equal("NONE", Text("cm_p_set"));
                 Assert.Equal("1", Text("cm_stopbit_set"));
-                // J25: the device-info request and its reply are in the log; 清空 empties it.
+                // The device-info request and its reply are in the log; 清空 empties it.
                 Assert.True(UiHost.WaitUntil(() => Text("rt_debug_rec").Contains("-RX=:03 03 B8")), Text("rt_debug_rec"));
                 Assert.Contains("-TX:=03 03 01 00 00 5C", Text("rt_debug_rec"));
                 Click("btn_clear_debug_rec_lang");
@@ -139,7 +139,7 @@ namespace DAM_pro.Tests
                 DeviceHost.ConnectSerial(port, "1");
                 status.WaitRead();
 
-                // J5 refuses an upload start address that is no number, and an emptied baud box
+                // 保存设置 refuses an upload start address that is no number, and an emptied baud box
                 // writes nothing to the device.
                 string start = Text("txt_auto_upload_start_addr");
                 UiHost.Ui(() => UiHost.Control<Control>("txt_auto_upload_start_addr").Text = "x");
@@ -155,7 +155,7 @@ namespace DAM_pro.Tests
                 Assert.Equal(new ushort[] { 1, 0, 96, 8, 0, 1 }, DeviceHost.ReadHolding(udp, 1, 256, 6));
                 Assert.True(UiHost.WaitUntil(() => UtilParam.is_working == 0));
 
-                // J5: new address and baud, 保存设置.
+                // New address and baud, 保存设置.
                 UiHost.Ui(() =>
                 {
                     UiHost.Control<Control>("tx_slave_set").Text = "7";
@@ -170,7 +170,7 @@ namespace DAM_pro.Tests
                 Assert.Equal("7", Text("tx_slave_set"));
                 Assert.Equal("19200", Text("com_baudrate_set"));
 
-                // J7: 重启设备; the device then answers at the saved address, so the program's
+                // 重启设备: the device then answers at the saved address, so the program's
                 // re-read at the old one fails until the user connects at the new one.
                 Click("btn_reset_lang");
                 status.Wait(L("lb_status_reboot_complete_reading"));

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DAM_pro.Tests
 {
-    /// <summary>The main window's dialogs J11 (filter), J15 (thermocouple), J22 (about), J25 (debug log), driven as a user does.</summary>
+    /// <summary>The main window's dialogs (filter, thermocouple, about, debug log), driven as a user does.</summary>
     public class DialogsATests
     {
         private static T OpenForm<T>() where T : Form
@@ -28,7 +28,7 @@ namespace DAM_pro.Tests
             Assert.True(UiHost.WaitUntil(() => UtilParam.CONSTATUS != 0 && UtilParam.is_working == 0 && ready(), 30000), UiHost.Status);
 
         [Fact]
-        public void J11_filter_dialog_writes_a_channel_factor_to_the_device_and_gives_the_panel_back()
+        public void Filter_dialog_writes_a_channel_factor_to_the_device_and_gives_the_panel_back()
         {
             using (DeviceHost.StartRead(out _))
             {
@@ -58,7 +58,7 @@ namespace DAM_pro.Tests
         }
 
         [Fact]
-        public void J15_thermocouple_dialog_shows_the_cold_junction_and_saves_a_checked_correction()
+        public void Thermocouple_dialog_shows_the_cold_junction_and_saves_a_checked_correction()
         {
             using (DeviceHost.StartRead(out _, "--model", "DAM-T318D"))
             {
@@ -91,7 +91,7 @@ namespace DAM_pro.Tests
         }
 
         [Fact]
-        public void J22_about_shows_the_version_and_copyright_and_closes()
+        public void About_shows_the_version_and_copyright_and_closes()
         {
             ToolStripMenuItem about = UiHost.Control<ToolStripMenuItem>("tsm_about_lang");
             // The dialog is modal, so the click must not wait for it.
@@ -104,7 +104,7 @@ namespace DAM_pro.Tests
         }
 
         [Fact]
-        public void J25_debug_window_shows_the_polling_frames()
+        public void Debug_window_shows_the_polling_frames()
         {
             using (DeviceHost.StartRead(out _))
             {

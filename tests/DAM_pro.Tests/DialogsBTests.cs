@@ -13,7 +13,7 @@ namespace DAM_pro.Tests
         private static bool IsOpen<T>() where T : Form => UiHost.Ui(() => Application.OpenForms.OfType<T>().Any());
 
         [Fact]
-        public void J17_waveform_dialog_writes_type_period_and_amplitude_of_the_channel()
+        public void Waveform_dialog_writes_type_period_and_amplitude_of_the_channel()
         {
             int tcp = DeviceHost.FreePort(), udp = DeviceHost.FreePort();
             using (DeviceHost.Start("--tcp-server", tcp.ToString(), "--udp", udp.ToString(), "--model", "DAM-5883D-10V"))
@@ -57,7 +57,7 @@ namespace DAM_pro.Tests
                 }
                 finally
                 {
-                    // Back to DC: left in 波形, a later click on channel 2's label (J16) opens this modal dialog and waits on it.
+                    // Back to DC: left in 波形, a later click on channel 2's label opens this modal dialog and waits on it.
                     UiHost.Ui(() =>
                     {
                         mode.SelectedIndex = 0;
@@ -68,7 +68,7 @@ namespace DAM_pro.Tests
         }
 
         [Fact]
-        public void J6_calculator_copy_is_what_the_paste_button_puts_in_the_custom_baud_box()
+        public void Calculator_copy_is_what_the_paste_button_puts_in_the_custom_baud_box()
         {
             // A PT100 model whose last character (interface) is 2 is a CAN device.
             UtilParam.DEV_TYPE = 0; // set again by the device info read

@@ -25,7 +25,7 @@ namespace DAM_pro.Tests
         }
 
         [Fact]
-        public void J29_chart_plots_the_stand_in_values_and_X_points_and_stop_act_on_it()
+        public void Chart_plots_the_stand_in_values_and_X_points_and_stop_act_on_it()
         {
             using (DeviceHost.StartTcp(0))
             {
@@ -59,7 +59,7 @@ namespace DAM_pro.Tests
         }
 
         [Fact]
-        public void J30_real_time_save_writes_the_headers_and_the_stand_in_values_in_the_chosen_folder_and_keeps_every_row_across_files()
+        public void Real_time_save_writes_the_headers_and_the_stand_in_values_in_the_chosen_folder_and_keeps_every_row_across_files()
         {
             string folder = NewFolder();
             using (DeviceHost.StartTcp(0))
@@ -92,7 +92,7 @@ namespace DAM_pro.Tests
         }
 
         [Fact]
-        public void J32_J33_viewer_loads_the_recorded_csv_and_pages_through_it()
+        public void Viewer_loads_the_recorded_csv_and_pages_through_it()
         {
             string folder = NewFolder();
             using (DeviceHost.StartTcp(0))

@@ -10,7 +10,7 @@ using static DAM_pro.Tests.ChartHost;
 
 namespace DAM_pro.Tests
 {
-    /// <summary>Issue 8: the plain slips mended on the jobs' paths, against the stand-in.</summary>
+    /// <summary>Slips mended on the jobs' paths, against the stand-in.</summary>
     public class SlipTests
     {
         private static string Text(Form form, string control) => On(form, () => UiHost.Get<Control>(form, control).Text);

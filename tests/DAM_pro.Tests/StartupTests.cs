@@ -8,13 +8,13 @@ using Xunit;
 
 namespace DAM_pro.Tests
 {
-    /// <summary>Jobs of the started window that need no device: J3, J21, J23, J26, J28.</summary>
+    /// <summary>Jobs of the started window that need no device.</summary>
     public class StartupTests
     {
         [Fact]
         public void Language_menu_switches_the_window_to_English_and_back()
         {
-            // A custom name on channel 2 alone (J10) outlives the switch.
+            // A custom name on channel 2 alone outlives the switch.
             UtilParam.quantitySets[1] = new entity.QuantitySet { name = "Flow", unit = "L/s", k = 1, b = 0, is_all_str = "False" };
             try
             {

@@ -11,7 +11,7 @@ using Xunit;
 namespace DAM_pro.Tests
 {
     /// <summary>
-    /// Firmware upgrade over the serial line (J20): menu 设备 > 固件升级 opens Upg_frm, which sends
+    /// Firmware upgrade over the serial line: menu 设备 > 固件升级 opens Upg_frm, which sends
     /// the file to the stand-in's boot loader with XMODEM-CRC and hands the port back on close.
     /// </summary>
     public class UpgradeTests
