@@ -8,7 +8,7 @@ namespace DAM_pro
     /// <summary>
     /// 波特率计算：由时钟、总线波特率、允许误差和 SJW 算出 CAN / CANFD 的 BRP、TSEG1、TSEG2，
     /// “复制”把结果放到剪贴板，主窗体的“粘贴”再把它放进定制波特率框。
-    /// 结果的格式是定制波特率框的格式（PT_Form.8.cs 读出时写它，PT_Form.10.cs 写入时解析它）：
+    /// 结果的格式是定制波特率框的格式（PT_Form.DeviceInfoRead.cs 读出时写它，PT_Form.DeviceParamsWrite.cs 写入时解析它）：
     /// CAN   "500kbps(88%),(60,0180680F)"
     /// CANFD "1000kbps(75%),2000kbps(77%),(60,01802C0F,01801607)"
     /// 每组 8 个十六进制字符：BRP 低字节；BRP 高 2 位 + SJW（6 位，倒序放在 bit7..bit2）；TSEG1；TSEG2。

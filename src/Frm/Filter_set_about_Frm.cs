@@ -8,7 +8,7 @@ namespace DAM_pro
     /// <summary>
     /// Help text of the analog-input smoothing filter ("?" in the filter panel): what the factor a
     /// does, its range and default, and the step response for a = 1, 0.1 and 0.01. The three
-    /// figures are blank placeholders. Opened modally or not (PT_Form.16.cs), so it follows a
+    /// figures are blank placeholders. Opened modally or not (PT_Form.NetHoldingRead.cs), so it follows a
     /// language switch while open.
     /// </summary>
     public class Filter_set_about_Frm : Form

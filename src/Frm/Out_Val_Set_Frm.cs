@@ -115,7 +115,7 @@ namespace DAM_pro
                     UtilParam.OUT_MODES[chl].loop = loop;
                     UtilParam.OUT_MODES[chl].val = amp;
                     // The box text "type,Tms,A unit" is what PT_Form reads back at start-up
-                    // (PT_Form.3.cs), so the type name comes from the same keys it compares with.
+                    // (PT_Form.FieldsAndConstructor.cs), so the type name comes from the same keys it compares with.
                     string[] mode_names = { "form1_禁止_ff1fda_lang", "form1_正弦_4a5082_lang", "form1_余弦_8e1b7b_lang", "form1_方波_b89eec_lang", "form1_三角波_3aeb7b_lang" };
                     main.change_txt_angly_out_by_chl(chl, LocalizationManager.GetString(mode_names[mode]) + "," + loop + "ms," + amp + unit);
                     main.set_cmb_out_mode_sel_index(chl, 1);

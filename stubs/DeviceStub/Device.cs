@@ -3,8 +3,8 @@
 // Register state: 65536 holding and 65536 input registers. Every written holding register reads
 // back. A new address or serial framing (256..261) takes effect at the next reboot, as the
 // program tells the user after saving ("设置完成,重启后生效"). The layout of the defaults follows
-// what DAM_pro reads (src/MB_BOARD_CFG_Type*.cs, src/PT_Form.8.cs read_dev_info_all,
-// src/PT_Form.9.cs getTemplateData).
+// what DAM_pro reads (src/MB_BOARD_CFG_Type*.cs, src/PT_Form.DeviceInfoRead.cs read_dev_info_all,
+// src/PT_Form.DataLogAndReset.cs getTemplateData).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -39,7 +39,7 @@ namespace DeviceStub
         readonly double k16 = 1, k32 = 1;
         readonly byte[] serial = new byte[12];
 
-        // DM conversion coefficients, mV per LSB, as the program's defaults (src/PT_Form.4.cs:659-680).
+        // DM conversion coefficients, mV per LSB, as the program's defaults (src/PT_Form.NetOpenAndLoad.cs, PT_Form_Load).
         static readonly Dictionary<string, double[]> DmK = new Dictionary<string, double[]> {
             { "±0.5V", new[] { 0.03051758, 0.0000596 } }, { "±1V", new[] { 0.06103516, 0.00011921 } },
             { "±5V", new[] { 0.30517582, 0.00059605 } }, { "±10V", new[] { 0.61035164, 0.00119209 } },
@@ -87,7 +87,7 @@ namespace DeviceStub
             if (cpuid == null) cpuid = "0037002E3133511437383836";
             cpuid = cpuid.Replace(" ", "").Replace("-", "");
             if (cpuid.Length != 24) throw new ArgumentException("--cpuid needs 24 hex digits");
-            // The program shows each 4-byte group reversed (PT_Form.8.cs cpu_id[0]=bytes[3]...),
+            // The program shows each 4-byte group reversed (PT_Form.DeviceInfoRead.cs cpu_id[0]=bytes[3]...),
             // so store them reversed to make it display exactly the given text.
             for (int i = 0; i < 12; i++)
                 serial[(i / 4) * 4 + 3 - i % 4] = byte.Parse(cpuid.Substring(2 * i, 2), NumberStyles.HexNumber);
@@ -168,7 +168,7 @@ namespace DeviceStub
                     Input[InInt32 + 2 * ch] = (ushort)(r >> 16); Input[InInt32 + 2 * ch + 1] = (ushort)r;
                 }
                 else
-                {   // non-DM devices only decode floats from this area (PT_Form.9.cs, DEVICE_TYPE 1)
+                {   // non-DM devices only decode floats from this area (PT_Form.DataLogAndReset.cs, DEVICE_TYPE 1)
                     Input[InInt32 + 2 * ch] = (ushort)f; Input[InInt32 + 2 * ch + 1] = (ushort)(f >> 16);
                 }
             }
