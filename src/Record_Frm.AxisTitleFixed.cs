@@ -18,7 +18,7 @@ namespace DAM_pro
         /// １５／７／２０
         /// y軸のタイトルを変える
         /// </summary>
-        public void set_title_and_y_fixxx()
+        public void set_title_and_y_fixed()
         {
             // DEVICE_TYPE 0 is a voltage or current input with a range code, and DEVICE_TYPE 1 is
             // temperature. Any other value leaves the axis, the unit labels and rate_y exactly as
