@@ -646,33 +646,32 @@ namespace DAM_pro
                 {
 
                 }
+                // The defaults fill only a table that the saved settings left empty.
                 if (DMChangeKVal.keyValuePairs.Count == 0)
                 {
-                DMChangeKVal.keyValuePairs.Clear();
-                DMChangeKVal.keyValuePairs.Add("±0.5V", 0.03051758);
-                DMChangeKVal.keyValuePairs.Add("±1V", 0.06103516);
-                DMChangeKVal.keyValuePairs.Add("±5V", 0.30517582);
-                DMChangeKVal.keyValuePairs.Add("±10V", 0.61035164);
-                DMChangeKVal.keyValuePairs.Add("±30V", 1.83105491);
-                DMChangeKVal.keyValuePairs.Add("±60V", 3.66210981);
+                    DMChangeKVal.keyValuePairs.Add("±0.5V", 0.03051758);
+                    DMChangeKVal.keyValuePairs.Add("±1V", 0.06103516);
+                    DMChangeKVal.keyValuePairs.Add("±5V", 0.30517582);
+                    DMChangeKVal.keyValuePairs.Add("±10V", 0.61035164);
+                    DMChangeKVal.keyValuePairs.Add("±30V", 1.83105491);
+                    DMChangeKVal.keyValuePairs.Add("±60V", 3.66210981);
 
-                DMChangeKVal.keyValuePairs.Add("±5mA", 0.30517582);
-                DMChangeKVal.keyValuePairs.Add("±10mA", 0.61035164);
-                DMChangeKVal.keyValuePairs.Add("±20mA", 1.22070327);
+                    DMChangeKVal.keyValuePairs.Add("±5mA", 0.30517582);
+                    DMChangeKVal.keyValuePairs.Add("±10mA", 0.61035164);
+                    DMChangeKVal.keyValuePairs.Add("±20mA", 1.22070327);
                 }
                 if (DMChangeKVal.keyValuePairs_32.Count == 0)
                 {
-                DMChangeKVal.keyValuePairs_32.Clear();
-                DMChangeKVal.keyValuePairs_32.Add("±0.5V", 0.0000596);
-                DMChangeKVal.keyValuePairs_32.Add("±1V", 0.00011921);
-                DMChangeKVal.keyValuePairs_32.Add("±5V", 0.00059605);
-                DMChangeKVal.keyValuePairs_32.Add("±10V", 0.00119209);
-                DMChangeKVal.keyValuePairs_32.Add("±30V", 0.00357628);
-                DMChangeKVal.keyValuePairs_32.Add("±60V", 0.00715256);
+                    DMChangeKVal.keyValuePairs_32.Add("±0.5V", 0.0000596);
+                    DMChangeKVal.keyValuePairs_32.Add("±1V", 0.00011921);
+                    DMChangeKVal.keyValuePairs_32.Add("±5V", 0.00059605);
+                    DMChangeKVal.keyValuePairs_32.Add("±10V", 0.00119209);
+                    DMChangeKVal.keyValuePairs_32.Add("±30V", 0.00357628);
+                    DMChangeKVal.keyValuePairs_32.Add("±60V", 0.00715256);
 
-                DMChangeKVal.keyValuePairs_32.Add("±5mA", 0.00059605);
-                DMChangeKVal.keyValuePairs_32.Add("±10mA", 0.00119209);
-                DMChangeKVal.keyValuePairs_32.Add("±20mA", 0.00238419);
+                    DMChangeKVal.keyValuePairs_32.Add("±5mA", 0.00059605);
+                    DMChangeKVal.keyValuePairs_32.Add("±10mA", 0.00119209);
+                    DMChangeKVal.keyValuePairs_32.Add("±20mA", 0.00238419);
                 }
                 try
                 {
