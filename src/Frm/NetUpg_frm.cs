@@ -133,17 +133,17 @@ namespace DAM_pro.Frm
                 Status(string.Format(LocalizationManager.GetString("Upg_frm_lb_upg_statu_load_err_lang"), txt_delay.Text), Color.Red);
                 return;
             }
-            int packet = cmb_packet_size.SelectedIndex == 1 ? 1024 : 128;
+            int packetSize = cmb_packet_size.SelectedIndex == 1 ? 1024 : 128;
             UtilParam.UPG_FILE_URL = path;
             stop_requested = false;
             is_upgrading = true;
             NetUpg_frm_btn_upg_lang.Enabled = false;
             NetUpg_frm_btn_stop_lang.Enabled = true;
             pb_upg.Value = 0;
-            new Thread(() => Upgrade(image, packet, delay)) { IsBackground = true }.Start();
+            new Thread(() => Upgrade(image, packetSize, delay)) { IsBackground = true }.Start();
         }
 
-        private void Upgrade(byte[] image, int packet, int delay)
+        private void Upgrade(byte[] image, int packetSize, int delay)
         {
             try
             {
@@ -165,7 +165,7 @@ namespace DAM_pro.Frm
                     return;
                 }
                 lock (UtilParam.queue_Receive) UtilParam.queue_Receive.Clear();
-                XmodemSender.Result r = sender.Send(image, packet, p => BeginInvoke((Action)(() =>
+                XmodemSender.Result r = sender.Send(image, packetSize, p => BeginInvoke((Action)(() =>
                 {
                     pb_upg.Value = p;
                     lb_upg_statu.Text = string.Format(LocalizationManager.GetString("Upg_frm_lb_upg_statu_progress_lang"), p);

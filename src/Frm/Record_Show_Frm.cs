@@ -344,7 +344,7 @@ namespace DAM_pro
                             string[] v = new string[16];
                             for (int i = 0; i < 16; i++)
                             {
-                                v[i] = i < chl_qty ? cols[i + 2].Trim() : "-500";
+                                v[i] = i < chl_qty ? cols[i + 2].Trim() : UtilParam.PARAM_INVALID.ToString();
                             }
                             Temperature_info info = new Temperature_info();
                             info.time_str = cols[1].Trim().Trim('=', '(', ')', '"');

@@ -368,8 +368,8 @@ namespace DAM_pro
                 SerialPort p = upg_port;
                 XmodemSender sender = new XmodemSender(b => p.Write(b, 0, b.Length), ms => ReadByte(p, ms));
                 sender.StopRequested = () => stop_requested;
-                // Room for a whole packet on a slow line, on top of the device's own delay.
-                sender.ReplyTimeoutMs = 3000 + (s.PacketSize + 5) * 11 * 1000 / s.Baud;
+                // Room for a whole packet on a slow line, on top of the default reply time.
+                sender.ReplyTimeoutMs += (s.PacketSize + 5) * 11 * 1000 / s.Baud;
 
                 if (!sender.WaitForReceiver(HANDSHAKE_TRIES, s.DelayMs))
                 {
