@@ -62,12 +62,12 @@ namespace DeviceStub
             {   // new-style: [5]=='3' thermocouple, [6] interface type, [7] channel count
                 Fam = Family.NewStyle;
                 Thermo = m[5] == '3';
-                InCh = m.Length >= 8 ? Count(m[7]) : 8;
+                InCh = m.Length >= 8 ? ChannelCount(m[7]) : 8;
             }
             else
             {   // original: [4] interface, [5] inputs, [6] outputs, [7] accuracy ('4', or '6', = DM); range from byte 10
                 Fam = Family.Analog;
-                if (m.Length >= 12) { InCh = Count(m[5]); OutCh = Count(m[6]); DM = m[7] == '4' || m[7] == '6'; }
+                if (m.Length >= 12) { InCh = ChannelCount(m[5]); OutCh = ChannelCount(m[6]); DM = m[7] == '4' || m[7] == '6'; }
                 string[] parts = m.Split('-');
                 if (parts.Length >= 3 && m.Length > 10)
                     Range = m.Substring(10, Math.Min(parts[2].Length, m.Length - 10));
@@ -94,7 +94,7 @@ namespace DeviceStub
             PowerOn();
         }
 
-        static int Count(char c) => c >= '0' && c <= '9' ? c - '0' : c >= 'A' && c <= 'E' ? c - 'A' + 10 : c == 'F' ? 16 : 8;
+        static int ChannelCount(char c) => c >= '0' && c <= '9' ? c - '0' : c >= 'A' && c <= 'E' ? c - 'A' + 10 : c == 'F' ? 16 : 8;
 
         void PutBytes(int reg, byte[] b)
         {
@@ -155,16 +155,16 @@ namespace DeviceStub
             {
                 double x = ch < v.Length ? v[ch] : DefaultValue(ch);
                 int raw16;
-                if (Fam != Family.Analog) raw16 = Clamp(R(x * 10), short.MinValue, short.MaxValue);   // 0.1 °C, signed
-                else if (DM) raw16 = Clamp(R(x * 1000 / k16), short.MinValue, short.MaxValue);     // signed LSB
-                else raw16 = Clamp(R(x * 1000) + (InBipolar ? 30000 : 0), 0, 65535);               // mV/uA (+30000)
+                if (Fam != Family.Analog) raw16 = Clamp(Round(x * 10), short.MinValue, short.MaxValue);   // 0.1 °C, signed
+                else if (DM) raw16 = Clamp(Round(x * 1000 / k16), short.MinValue, short.MaxValue);     // signed LSB
+                else raw16 = Clamp(Round(x * 1000) + (InBipolar ? 30000 : 0), 0, 65535);               // mV/uA (+30000)
                 Input[InInt16 + ch] = (ushort)raw16;
                 // float, low word first (the program's BytesToFloatBADC)
                 uint f = BitConverter.ToUInt32(BitConverter.GetBytes((float)x), 0);
                 Input[InFloat + 2 * ch] = (ushort)f; Input[InFloat + 2 * ch + 1] = (ushort)(f >> 16);
                 if (DM)
                 {   // signed 32-bit, high word first
-                    uint r = (uint)(int)Math.Max(int.MinValue, Math.Min(int.MaxValue, R(x * 1000 / k32)));
+                    uint r = (uint)(int)Math.Max(int.MinValue, Math.Min(int.MaxValue, Round(x * 1000 / k32)));
                     Input[InInt32 + 2 * ch] = (ushort)(r >> 16); Input[InInt32 + 2 * ch + 1] = (ushort)r;
                 }
                 else
@@ -175,7 +175,7 @@ namespace DeviceStub
         }
 
         double DefaultValue(int ch) => Fam != Family.Analog ? 20.0 + 1.5 * ch : InBipolar ? (ch % 2 == 0 ? 1 : -1) * 0.5 * (ch + 1) : 0.5 * (ch + 1);
-        static double R(double v) => Math.Round(v, MidpointRounding.AwayFromZero);
+        static double Round(double v) => Math.Round(v, MidpointRounding.AwayFromZero);
         static int Clamp(double v, int lo, int hi) => (int)Math.Max(lo, Math.Min(hi, v));
 
         public string Describe() =>

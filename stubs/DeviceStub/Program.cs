@@ -108,13 +108,13 @@ Usage: mono DeviceStub.exe TRANSPORT... [OPTIONS]
                     switch (t.Key)
                     {
                         case "--serial": run = () => Serial(dev, arg); break;
-                        case "--tcp-server": int sp = int.Parse(arg); run = () => TcpServer(dev, sp); break;
-                        case "--udp": int up = int.Parse(arg); run = () => Udp(dev, up); break;
+                        case "--tcp-server": int serverPort = int.Parse(arg); run = () => TcpServer(dev, serverPort); break;
+                        case "--udp": int udpPort = int.Parse(arg); run = () => Udp(dev, udpPort); break;
                         default:
-                            int c = arg.LastIndexOf(':');
-                            string host = c < 0 ? "127.0.0.1" : arg.Substring(0, c);
-                            int cp = int.Parse(c < 0 ? arg : arg.Substring(c + 1));
-                            run = () => TcpClientLoop(dev, host, cp); break;
+                            int colon = arg.LastIndexOf(':');
+                            string host = colon < 0 ? "127.0.0.1" : arg.Substring(0, colon);
+                            int clientPort = int.Parse(colon < 0 ? arg : arg.Substring(colon + 1));
+                            run = () => TcpClientLoop(dev, host, clientPort); break;
                     }
                     var th = new Thread(() =>
                     {
