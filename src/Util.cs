@@ -708,10 +708,9 @@ namespace DAM_pro
         {
             // Spaces are removed first, so "0A 1B" and "0A1B" give the same two bytes.
             hexString = hexString.Replace(" ", "");
-            // An odd length is padded with a space, so the last pair ends in a space, which
-            // Convert.ToByte with base 16 rejects.
+            // An odd last digit is a byte of its own: "ABC" gives 0xAB, 0x0C.
             if ((hexString.Length % 2) != 0)
-                hexString += " ";
+                hexString = hexString.Insert(hexString.Length - 1, "0");
             byte[] returnBytes = new byte[hexString.Length / 2];
             for (int i = 0; i < returnBytes.Length; i++)
                 returnBytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);
