@@ -15,9 +15,9 @@ namespace DAM_pro.Tests
     {
         private static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
 
-        private static string Text(object control) => UiHost.Ui(() => ((Control)control).Text);
+        private static string Text(Control control) => UiHost.Ui(() => control.Text);
 
-        private static void Type(object control, string text) => UiHost.Ui(() => ((Control)control).Text = text);
+        private static void Type(Control control, string text) => UiHost.Ui(() => control.Text = text);
 
         /// <summary>Raises a control's own event (KeyUp, KeyDown, SelectionChangeCommitted...) as the user's action does.</summary>
         private static void Raise(Control c, string onEvent, EventArgs e) =>

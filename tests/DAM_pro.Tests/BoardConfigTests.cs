@@ -10,7 +10,7 @@ namespace DAM_pro.Tests
         /// <summary>The 92-register block as the device info read receives it (high byte first).</summary>
         private static byte[] Block(ushort[] words, int modelOffset, string model)
         {
-            byte[] data = new byte[184];
+            byte[] data = new byte[2 * UtilParam.MB_BOARD_INFO_REG_NUM_ALL];
             for (int i = 0; i < words.Length; i++) { data[i * 2] = (byte)(words[i] >> 8); data[i * 2 + 1] = (byte)words[i]; }
             Encoding.ASCII.GetBytes(model).CopyTo(data, modelOffset);
             return data;

@@ -172,8 +172,8 @@ namespace DAM_pro.Tests
         /// </summary>
         public static ushort[] ReadHolding(int udpPort, byte slave, int addr, int count)
         {
-            byte[] r = Exchange(udpPort, new byte[] { slave, 3, (byte)(addr >> 8), (byte)addr, (byte)(count >> 8), (byte)count, 0, 0 });
-            if (r == null || r.Length < 3 + 2 * count || r[1] != 3) return null;
+            byte[] r = Exchange(udpPort, new byte[] { slave, UtilParam.MB_READ_HOLDING_REG, (byte)(addr >> 8), (byte)addr, (byte)(count >> 8), (byte)count, 0, 0 });
+            if (r == null || r.Length < 3 + 2 * count || r[1] != UtilParam.MB_READ_HOLDING_REG) return null;
             ushort[] v = new ushort[count];
             for (int i = 0; i < count; i++) v[i] = (ushort)((r[3 + 2 * i] << 8) | r[4 + 2 * i]);
             return v;
@@ -182,10 +182,10 @@ namespace DAM_pro.Tests
         /// <summary>Writes holding registers of the stand-in directly (function 0x10 over UDP); false when it does not answer.</summary>
         public static bool WriteHolding(int udpPort, byte slave, int addr, params ushort[] values)
         {
-            byte[] req = new byte[] { slave, 0x10, (byte)(addr >> 8), (byte)addr, 0, (byte)values.Length, (byte)(2 * values.Length) }
+            byte[] req = new byte[] { slave, UtilParam.MB_WRITE_MANY_REG, (byte)(addr >> 8), (byte)addr, 0, (byte)values.Length, (byte)(2 * values.Length) }
                 .Concat(values.SelectMany(w => new[] { (byte)(w >> 8), (byte)w })).Concat(new byte[2]).ToArray();
             byte[] r = Exchange(udpPort, req);
-            return r != null && r[1] == 0x10;
+            return r != null && r[1] == UtilParam.MB_WRITE_MANY_REG;
         }
 
         /// <summary>Sends one RTU request (its last two bytes take the CRC) and returns the reply, or null.</summary>

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace DAM_pro.Tests
 {
-    /// <summary>Jobs of the started window that need no device.</summary>
+    /// <summary>What the started window does without a device.</summary>
     public class StartupTests
     {
         [Fact]
@@ -144,7 +144,7 @@ namespace DAM_pro.Tests
                 Set(net, "com_net_remote_addr", "127.0.0.1:5020");
                 Set(param, "SAVE_FILE_URL", "/tmp/dam-records");
                 Set(param, "SAVE_FILE_MAX_COUNT", "4321");
-                SaveSet saveSet = (SaveSet)Util.BytesToObject(Hex(File.ReadAllText(ob).Trim()));
+                SaveSet saveSet = (SaveSet)Util.BytesToObject(Util.StrToHexByte(File.ReadAllText(ob).Trim()));
                 saveSet.resv_3 = "True,False,2";
                 saveSet.resv_6 = "en";
                 saveSet.resv_1 = "1,2,3,4,5,6,7,8,9";   // the DM conversion coefficients, ±0.5V to ±20mA
@@ -160,14 +160,12 @@ namespace DAM_pro.Tests
                 Assert.Equal("127.0.0.1:5020", Get(net, "com_net_remote_addr"));
                 Assert.Equal("/tmp/dam-records", Get(param, "SAVE_FILE_URL"));
                 Assert.Equal("4321", Get(param, "SAVE_FILE_MAX_COUNT"));
-                saveSet = (SaveSet)Util.BytesToObject(Hex(File.ReadAllText(ob).Trim()));
+                saveSet = (SaveSet)Util.BytesToObject(Util.StrToHexByte(File.ReadAllText(ob).Trim()));
                 Assert.Equal("True,False,2", saveSet.resv_3);
                 Assert.Equal("en", saveSet.resv_6);
                 Assert.Equal("1,2,3,4,5,6,7,8,9", saveSet.resv_1);
             }
         }
-
-        private static byte[] Hex(string hex) => Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
 
         private static string Get(string file, string key) =>
             File.ReadAllLines(file).Single(l => l.StartsWith(key + ":")).Substring(key.Length + 1);

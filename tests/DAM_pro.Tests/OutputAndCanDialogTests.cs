@@ -5,7 +5,8 @@ using Xunit;
 
 namespace DAM_pro.Tests
 {
-    public class DialogsBTests
+    /// <summary>The main window's waveform and CAN calculator dialogs, driven as a user does.</summary>
+    public class OutputAndCanDialogTests
     {
         /// <summary>Clicks a main-window control that opens a modal dialog, and returns the dialog.</summary>
         private static T OpenDialog<T>(Control control) where T : Form => (T)UiHost.ClickModal(control, typeof(T).Name);

@@ -7,7 +7,7 @@ using Xunit;
 namespace DAM_pro.Tests
 {
     /// <summary>The main window's dialogs (filter, thermocouple, about, debug log), driven as a user does.</summary>
-    public class DialogsATests
+    public class InfoAndInputDialogTests
     {
         private static T OpenForm<T>() where T : Form
         {

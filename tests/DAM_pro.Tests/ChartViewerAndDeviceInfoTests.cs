@@ -10,8 +10,8 @@ using static DAM_pro.Tests.ChartHost;
 
 namespace DAM_pro.Tests
 {
-    /// <summary>Slips mended on the jobs' paths, against the stand-in.</summary>
-    public class SlipTests
+    /// <summary>The chart window, the history viewer, DM device info and channel labels, against the stand-in.</summary>
+    public class ChartViewerAndDeviceInfoTests
     {
         private static string Text(Form form, string control) => On(form, () => UiHost.Get<Control>(form, control).Text);
 
