@@ -217,15 +217,9 @@ namespace DAM_pro
         /// <returns></returns>
         public static byte[] StrToHexByte(string hexString)
         {
-            // Spaces are stripped first so "12 AB" and "12AB" parse alike.
-            hexString = hexString.Replace(" ", "");
-            // An odd last digit is a byte of its own: "ABC" gives 0xAB, 0x0C.
-            if ((hexString.Length % 2) != 0)
-                hexString = hexString.Insert(hexString.Length - 1, "0");
-            byte[] returnBytes = new byte[hexString.Length / 2];
-            for (int i = 0; i < returnBytes.Length; i++)
-                returnBytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);
-            return returnBytes;
+            // The same conversion as Util.StrToHexByte: spaces are stripped, and an odd last
+            // digit is a byte of its own.
+            return Util.StrToHexByte(hexString);
         }
 
 
