@@ -392,6 +392,7 @@ namespace DAM_pro
             int li_close = close_get_by_my_thread(500);
             if (li_close == 0)
             {
+                UtilParam.is_working = 0;
                 return 0;
             }
 
@@ -675,7 +676,9 @@ namespace DAM_pro
             }
             Thread.Sleep(1500);
 
-            if (UtilParam.is_working != 1)
+            // update_out_modbus_sinal_chl restarts polling itself where its write was tried, so
+            // a second thread starts only where it left polling stopped.
+            if (UtilParam.is_working != 1 && UtilParam.GET_BY_IS_STOP != 1)
             {
                 UtilParam.GET_BY_IS_STOP = 1;
                 get_by_my_thread = new Thread(get_by_my);
