@@ -2345,7 +2345,7 @@ namespace DAM_pro
                             char[] char_range = UtilParam.OLD_RANGE_DEV.ToCharArray();
                             if (char_range[0].Equals('7'))
                             {
-                                if (UtilParam.RANGE_OUT_DEV.Length == 3)
+                                if (UtilParam.OLD_RANGE_OUT_DEV.Length == 3)
                                 {
                                     if (char_range[1].Equals('0'))
                                     {

@@ -98,21 +98,18 @@ namespace DAM_pro
                             // is counted until a second reading exists.
                             if (last_ms == 0L)
                             {
-                                last_ms = DateTime.Now.Millisecond;
+                                last_ms = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
                             }
                             else
                             {
-                                long ms_int = DateTime.Now.Millisecond; //获得当前毫秒
-                                // DateTime.Millisecond only runs from 0 to 999, so the difference
-                                // between two readings can be negative when the clock passes into
-                                // the next second.
+                                long ms_int = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond; //获得当前毫秒
+                                // Whole milliseconds since a fixed start, so the difference
+                                // between two readings holds across second boundaries.
                                 ms_counter = ms_counter + (ms_int - last_ms); //累计经过的计时器数以后的下一个间隔
                                 last_ms = ms_int; //重置计时器
-                                // The save only fires when the running total lands exactly on a
-                                // multiple of TIMER_TIME_SAVE_VAL. A total that steps over that
-                                // multiple waits for a later match. A TIMER_TIME_SAVE_VAL of 0
-                                // throws, and the catch at the end then stops the thread.
-                                if (ms_counter % UtilParam.TIMER_TIME_SAVE_VAL == 0)
+                                // The save fires once the running total reaches
+                                // TIMER_TIME_SAVE_VAL, including a total that steps over it.
+                                if (ms_counter >= UtilParam.TIMER_TIME_SAVE_VAL)
                                 {
                                     ms_counter = 0;
                                     this.save_file_m();//保存数据
@@ -306,10 +303,9 @@ namespace DAM_pro
                             this.old_save_timestap = copySample.timeStamp;
                             if (copySample.res.Queue.Count > 0)
                             {
-                                // Count is read again after every Dequeue, so this loop handles
-                                // only about half of the queued samples per call. The remaining
-                                // samples stay in the queue.
-                                for (int i = 0; i < copySample.res.Queue.Count; i++)
+                                // Every sample taken is written: the stamp has already moved
+                                // past them.
+                                while (copySample.res.Queue.Count > 0)
                                 {
                                     analog_Entoty = copySample.res.Queue.Dequeue();
                                     M00.CurrentFileSaveCSV(
@@ -344,7 +340,7 @@ namespace DAM_pro
                             this.old_save_timestap = copySample.timeStamp;
                             if (copySample.res.Queue.Count > 0)
                             {
-                                for (int i = 0; i < copySample.res.Queue.Count; i++)
+                                while (copySample.res.Queue.Count > 0)
                                 {
                                     analog_Entoty = copySample.res.Queue.Dequeue();
                                     M00.CurrentFileSaveCSV(
@@ -685,8 +681,8 @@ namespace DAM_pro
             catch (Exception err)
             {
                 // The HRESULT, or the "in use by another process" message, marks a sharing
-                // violation. The same path is then recreated with fresh headers, and anything
-                // already in that file is lost.
+                // violation. A new file is then started with fresh headers, so the rows already
+                // in the old file are kept.
                 if (-2147024864 == err.HResult || err.Message.IndexOf("正由另一进程使用") != -1)
                 {
                     if (sr != null)
@@ -715,6 +711,7 @@ namespace DAM_pro
                             cojn_chl_title_level_0_1 += UtilParam.SAVE_CHL_STR_ARRS[i] + "(" + UtilParam.in_name_arr[i] + ": " + UtilParam.in_unit_arr[i] + ")";
                         }
                     }
+                    this.real_file_url = Path.Combine(UtilParam.SAVE_FILE_URL, Util.getTimeFile2() + ".csv");
                     fs = new FileStream(this.real_file_url, FileMode.Create, FileAccess.Write);
                     sr = new StreamWriter(fs, System.Text.Encoding.GetEncoding("GB2312"));
                     sr.WriteLine(cojn_chl_title_level_0_0);
@@ -856,6 +853,7 @@ namespace DAM_pro
 
         private void Record_Frm_FormClosed(object sender, FormClosedEventArgs e)
         {
+            LocalizationManager.LanguageChanged -= OnLanguageChanged;
             this.close_ing_get_ready();
         }
         #endregion 
@@ -1206,11 +1204,11 @@ namespace DAM_pro
         //设置显示点数
         private void btn_x_val_Click(object sender, EventArgs e)
         {
+            // This records whether polling was running before the reset. It decides whether
+            // the stop button text is updated at the end.
+            Boolean isNotEverClickBtn = this.is_open_get_temp;
             try
             {
-                // This records whether polling was running before the reset. It decides whether
-                // the stop button text is updated at the end.
-                Boolean isNotEverClickBtn = this.is_open_get_temp;
                 //正在设置x轴最大值时，点击此按钮导致时间计算错误
                 this.btn_x_val.Enabled = false;
                 this.is_open_get_temp = false;
@@ -1287,6 +1285,10 @@ namespace DAM_pro
             catch (Exception err)
             {
                 this.btn_x_val.Enabled = true;
+                // A point count that is no number changes nothing: polling goes on as before.
+                this.is_open_get_temp = isNotEverClickBtn;
+                this.tt_gettemperature_m = new Thread(new ThreadStart(this.get_temperature_m));
+                this.tt_gettemperature_m.Start();
             }
         }
 

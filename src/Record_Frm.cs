@@ -228,8 +228,8 @@ namespace DAM_pro
             // Runs after RefreshUi so the state-dependent button texts set here replace any
             // generic texts applied by the shared refresh.
             InitControlTexts();
-            // Subscribes to a static event, so the form stays referenced by LocalizationManager
-            // for as long as it is subscribed.
+            // Subscribes to a static event; Record_Frm_FormClosed unsubscribes, so a closed form
+            // is not kept referenced by LocalizationManager.
             LocalizationManager.LanguageChanged += OnLanguageChanged;
         }
 

@@ -440,35 +440,42 @@ namespace DAM_pro
         }
         public void show_status_text()
         {
-            // Each call bumps status_cnt. After the sleep, only the thread whose count is still
-            // current clears the label, so a newer message is not wiped early by an older one.
-            status_cnt++;
-            this.Invoke(new EventHandler((a, ex) =>
+            try
             {
-                // With CONSTATUS 0 the text is blanked but the colour still changes.
-                if (UtilParam.CONSTATUS == 0)
+                // Each call bumps status_cnt. After the sleep, only the thread whose count is still
+                // current clears the label, so a newer message is not wiped early by an older one.
+                status_cnt++;
+                this.Invoke(new EventHandler((a, ex) =>
                 {
-                    lb_status.Text = "";
+                    // With CONSTATUS 0 the text is blanked but the colour still changes.
+                    if (UtilParam.CONSTATUS == 0)
+                    {
+                        lb_status.Text = "";
+                    }
+                    else
+                    {
+                        lb_status.Text = value_;
+                    }
+                    lb_status.ForeColor = color_;
+
+                }));
+                long tmp_cnt = status_cnt;
+                Thread.Sleep(1000);
+                if (tmp_cnt != status_cnt)
+                {
+
                 }
                 else
                 {
-                    lb_status.Text = value_;
+                    this.Invoke(new EventHandler((a, ex) =>
+                    {
+                        lb_status.Text = "";
+                    }));
                 }
-                lb_status.ForeColor = color_;
-
-            }));
-            long tmp_cnt = status_cnt;
-            Thread.Sleep(1000);
-            if (tmp_cnt != status_cnt)
-            {
-
             }
-            else
+            catch (Exception)
             {
-                this.Invoke(new EventHandler((a, ex) =>
-                {
-                    lb_status.Text = "";
-                }));
+                // The window may have been closed meanwhile; there is no label left to update.
             }
         }
 
@@ -618,8 +625,9 @@ namespace DAM_pro
                     {
                         // Pads the temperature axis by 10 units on each side, then truncates to
                         // int. For example, readings of 21.4 to 35.8 give an axis from 11 to 45.
-                        history_y_max = avg_every_arr.Max() + 10;
-                        history_y_min = avg_every_arr.Min() - 10;
+                        // Only the filled slots count; with none, the axis is -10 to 10.
+                        history_y_max = avg_every_arr.Take(avg_every_arr_ptr).DefaultIfEmpty().Max() + 10;
+                        history_y_min = avg_every_arr.Take(avg_every_arr_ptr).DefaultIfEmpty().Min() - 10;
                         this.Invoke(new EventHandler((a, ex) =>
                         {
                             chart_rec_show.ChartAreas[0].AxisY.Maximum = (int)history_y_max;
@@ -1088,6 +1096,7 @@ namespace DAM_pro
         /// </summary>
         private void Record_History_Frm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            LocalizationManager.LanguageChanged -= OnLanguageChanged;
             try
             {
                 Record_Show_Frm.temperature_Infos = null;

@@ -873,6 +873,7 @@ namespace DAM_pro.Frm
         /// </summary>
         private void OtherFrm_FormClosed(object sender, FormClosedEventArgs e)
         {
+            LocalizationManager.LanguageChanged -= OnLanguageChanged;
             try
             {
                 // Leaving the dialog during acquisition clears both flags, so work polling them

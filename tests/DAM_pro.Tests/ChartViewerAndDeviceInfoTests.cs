@@ -154,6 +154,45 @@ namespace DAM_pro.Tests
         }
 
         [Fact]
+        public void Device_info_of_a_coded_range_gives_its_input_and_output_ranges()
+        {
+            // "715": input code 1 (10 V), output code 5 (20 mA).
+            using (DeviceHost.StartRead(out _, "--model", "DAM-5883D-715"))
+            {
+                Assert.Equal(new[] { 10.0, 20.0 }, new[] { UtilParam.RANGE, UtilParam.RANGEOUT });
+            }
+        }
+
+        [Fact]
+        public void Temperature_record_in_the_viewer_ranges_its_axis_over_the_readings_and_closed_windows_are_let_go()
+        {
+            string folder = NewFolder();
+            string file = Path.Combine(folder, "temperature.csv");
+            File.WriteAllLines(file, new[] { "型号:DAM-PT, 通道数:8, 单位:温度(℃)", "序号,时间标识,CH1,CH2,CH3,CH4,CH5,CH6,CH7,CH8",
+                "1,=(\"2026/12/17 10:00:00.000\"),100,101,102,103,104,105,106,107" }, System.Text.Encoding.GetEncoding("GB2312"));
+            using (DeviceHost.StartTcp(0))
+            {
+                Record_Frm rec = OpenChart();
+                try
+                {
+                    // Readings 100 to 107, 10 on each side; channels 9 to 16 (-500) and the unfilled slots do not count.
+                    Record_History_Frm history = OpenHistory(rec, file);
+                    Assert.True(Charted(history, 1));
+                    Axis y = UiHost.Get<Chart>(history, "chart_rec_show").ChartAreas[0].AxisY;
+                    Assert.Equal(new[] { 90.0, 117.0 }, On(history, () => new[] { y.Minimum, y.Maximum }));
+                }
+                finally
+                {
+                    Close(rec);
+                    Directory.Delete(Path.GetDirectoryName(folder), true);
+                }
+                // Closed, the chart window and the viewer no longer listen for language switches.
+                EventHandler subscribers = (EventHandler)typeof(LocalizationManager).GetField("LanguageChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+                Assert.DoesNotContain(subscribers?.GetInvocationList() ?? new Delegate[0], d => d.Target is Record_History_Frm || d.Target is Record_Frm);
+            }
+        }
+
+        [Fact]
         public void Single_channel_label_apply_refreshes_the_names_and_units_the_chart_and_CSV_use()
         {
             using (DeviceHost.StartRead(out _))

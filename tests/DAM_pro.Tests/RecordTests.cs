@@ -40,6 +40,9 @@ namespace DAM_pro.Tests
 
                     rec.Invoke((Action)(() => UiHost.Get<TextBox>(rec, "txt_x_max_val").Text = "50"));
                     UiHost.Click(UiHost.Get<Button>(rec, "btn_x_val"));
+                    // An empty X points box then changes nothing: the points go on coming.
+                    rec.Invoke((Action)(() => UiHost.Get<TextBox>(rec, "txt_x_max_val").Text = ""));
+                    UiHost.Click(UiHost.Get<Button>(rec, "btn_x_val"));
                     Func<int> count = () => On(rec, () => chart.Series[0].Points.Count);
                     Assert.True(UiHost.WaitUntil(() => count() >= 5), "no points after setting X points");
                     UiHost.Click(UiHost.Get<Button>(rec, "btn_stop"));
