@@ -626,8 +626,9 @@ namespace DAM_pro
                         // Pads the temperature axis by 10 units on each side, then truncates to
                         // int. For example, readings of 21.4 to 35.8 give an axis from 11 to 45.
                         // Only the filled slots count; with none, the axis is -10 to 10.
-                        history_y_max = avg_every_arr.Take(avg_every_arr_ptr).DefaultIfEmpty().Max() + 10;
-                        history_y_min = avg_every_arr.Take(avg_every_arr_ptr).DefaultIfEmpty().Min() - 10;
+                        double[] filled = avg_every_arr.Take(avg_every_arr_ptr).DefaultIfEmpty().ToArray();
+                        history_y_max = filled.Max() + 10;
+                        history_y_min = filled.Min() - 10;
                         this.Invoke(new EventHandler((a, ex) =>
                         {
                             chart_rec_show.ChartAreas[0].AxisY.Maximum = (int)history_y_max;
